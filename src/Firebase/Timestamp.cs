@@ -1,0 +1,146 @@
+/*
+ * Wraps a Java Timestamp object so .NET code can call its methods through JNI. Each member passes
+ * a "name.signature" string to the shared _members table, which finds the Java method or field and
+ * invokes it on the wrapped object. Java objects that come back are wrapped by GetObject, which
+ * takes over the returned local reference. The class can be compared both through its typed
+ * CompareTo and through the Java IComparable interface, and it can be written to and recreated
+ * from a Parcel.
+ */
+using System;
+using Android.Runtime;
+using Android.OS;
+using Java.Interop;
+using Java.Lang;
+using Java.Util;
+using Java.Nio;
+
+namespace Firebase {
+	// Metadata.xml XPath interface reference: path="/api/package[@name='com.google.firebase']/class[@name='Timestamp']"
+	[global::Android.Runtime.Register ("com/google/firebase/Timestamp", DoNotGenerateAcw=true)]
+	public sealed partial class Timestamp : global::Java.Lang.Object, global::Android.OS.IParcelable, global::Java.Lang.IComparable {
+
+		/// <summary>
+		/// One lookup table for the whole type, bound to the Java class name; every member below
+		/// resolves its Java method or field through it.
+		/// </summary>
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/google/firebase/Timestamp", typeof (global::Firebase.Timestamp));
+
+		/// <summary>
+		/// A null argument passes through as null, but an object that is not a Timestamp throws
+		/// InvalidCastException before any Java call is made.
+		/// </summary>
+		int global::Java.Lang.IComparable.CompareTo (global::Java.Lang.Object p0) => CompareTo ((global::Firebase.Timestamp) p0);
+
+		[Register ("CREATOR")]
+		public static global::Android.OS.IParcelableCreator Creator {
+			get {
+				// Reads the static CREATOR field by its name and JNI type; TransferLocalRef makes
+				// the wrapper own the local reference so it is released once.
+				return global::Java.Lang.Object.GetObject<global::Android.OS.IParcelableCreator> (_members.StaticFields.GetObjectValue ("CREATOR.Landroid/os/Parcelable$Creator;").Handle, JniHandleOwnership.TransferLocalRef)!;
+			}
+		}
+
+		internal static new IntPtr  class_ref {
+			get {
+				return _members.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		/// <summary>
+		/// Used to wrap an existing Java object handle; transfer says whether the wrapper takes
+		/// over that reference.
+		/// </summary>
+		internal Timestamp (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+		}
+
+		public unsafe int Nanoseconds {
+			[Register ("getNanoseconds", "()I", "")]
+			get {
+				const string __id = "getNanoseconds.()I";
+				// "()I" means no arguments and an int result, so the argument pointer is null.
+				var __rm = _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, null);
+				return __rm;
+			}
+		}
+
+		public unsafe long Seconds {
+			[Register ("getSeconds", "()J", "")]
+			get {
+				const string __id = "getSeconds.()J";
+				var __rm = _members.InstanceMethods.InvokeAbstractInt64Method (__id, this, null);
+				return __rm;
+			}
+		}
+
+		[Register ("compareTo", "(Lcom/google/firebase/Timestamp;)I", "")]
+		public unsafe int CompareTo (global:: Firebase.Timestamp? a)
+		{
+			const string __id = "compareTo.(Lcom/google/firebase/Timestamp;)I";
+			try {
+				var __a = stackalloc JniArgumentValue [1];
+				// A null timestamp is sent to Java as a zero handle.
+				__a [0] = new JniArgumentValue ((a == null) ? IntPtr.Zero : ((global::Java.Lang.Object) a).Handle);
+				var __rm = _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, __a);
+				return __rm;
+			} finally {
+				// Keeps the argument reachable until the Java call returns, so its handle stays
+				// valid.
+				GC.KeepAlive (a);
+			}
+		}
+
+		[Register ("describeContents", "()I", "")]
+		public unsafe int DescribeContents ()
+		{
+			const string __id = "describeContents.()I";
+			var __rm = _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, null);
+			return __rm;
+		}
+
+		[Register ("now", "()Lcom/google/firebase/Timestamp;", "")]
+		public static unsafe global::Firebase.Timestamp? Now ()
+		{
+			const string __id = "now.()Lcom/google/firebase/Timestamp;";
+			var __rm = _members.StaticMethods.InvokeObjectMethod (__id, null);
+			return global::Java.Lang.Object.GetObject<global::Firebase.Timestamp> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+		}
+
+		[Register ("toDate", "()Ljava/util/Date;", "")]
+		public unsafe global::Java.Util.Date? ToDate ()
+		{
+			const string __id = "toDate.()Ljava/util/Date;";
+			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
+			return global::Java.Lang.Object.GetObject<global::Java.Util.Date> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+		}
+
+		[Register ("writeToParcel", "(Landroid/os/Parcel;I)V", "")]
+		public unsafe void WriteToParcel (global::Android.OS.Parcel? a, [global::Android.Runtime.GeneratedEnum] global::Android.OS.ParcelableWriteFlags b)
+		{
+			const string __id = "writeToParcel.(Landroid/os/Parcel;I)V";
+			try {
+				var __a = stackalloc JniArgumentValue [2];
+				__a [0] = new JniArgumentValue ((a == null) ? IntPtr.Zero : ((global::Java.Lang.Object) a).Handle);
+				// The write flags are sent as their plain int value, matching the "I" in the
+				// signature.
+				__a [1] = new JniArgumentValue ((int) b);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __a);
+			} finally {
+				GC.KeepAlive (a);
+			}
+		}
+
+	}
+}

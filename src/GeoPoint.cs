@@ -1,0 +1,5 @@
+namespace Firebase.Firestore {
+	public partial class GeoPoint
+	{
+	}
+}

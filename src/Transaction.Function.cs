@@ -1,0 +1,156 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Firebase.Firestore
+{
+	public partial class Transaction
+	{
+		// Metadata.xml XPath interface reference: path="/api/package[@name='com.google.firebase.firestore']/class[@name='Transaction']/interface[@name='Transaction.Function']"
+		[Register ("com/google/firebase/firestore/Transaction$Function", "", "Firebase.Firestore.Transaction/IFunctionInvoker")]
+		[global::Java.Interop.JavaTypeParameters (new string [] { "TResult" })]
+		public interface IFunction : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable {
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.google.firebase.firestore']/class[@name='Transaction']/interface[@name='Transaction.Function']/method[@name='apply' and count(parameter)=1 and parameter[1][@type='com.google.firebase.firestore.Transaction']]"
+			[Register ("apply", "(Lcom/google/firebase/firestore/Transaction;)Ljava/lang/Object;", "GetApply_Lcom_google_firebase_firestore_Transaction_Handler:Firebase.Firestore.Transaction/IFunctionInvoker, Xamarin.Firebase.Firestore")]
+			global::Java.Lang.Object? Apply (global::Firebase.Firestore.Transaction? p0);
+
+		}
+
+		/// <summary>
+		/// Wraps a Java object that implements Transaction.Function so managed code can call apply
+		/// on it.
+		/// </summary>
+		[global::Android.Runtime.Register ("com/google/firebase/firestore/Transaction$Function", DoNotGenerateAcw=true)]
+		internal class IFunctionInvoker : global::Java.Lang.Object, IFunction {
+			static readonly JniPeerMembers _members = new XAPeerMembers ("com/google/firebase/firestore/Transaction$Function", typeof (IFunctionInvoker));
+
+			static IntPtr java_class_ref {
+				get { return _members.JniPeerType.PeerReference.Handle; }
+			}
+
+			public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+				get { return _members; }
+			}
+
+			/// <summary>
+			/// Global reference to the concrete runtime class of the wrapped object; method IDs are
+			/// looked up on it, not on the interface.
+			/// </summary>
+			IntPtr class_ref;
+
+			public static new IFunction? GetObject (IntPtr handle, JniHandleOwnership transfer)
+			{
+				return global::Java.Lang.Object.GetObject<Firebase.Firestore.Transaction.IFunction> (handle, transfer);
+			}
+
+			/// <summary>
+			/// Rejects handles whose object does not implement the interface, before the base
+			/// constructor takes the handle.
+			/// </summary>
+			static IntPtr Validate (IntPtr handle)
+			{
+				if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+					throw new InvalidCastException ("Unable to convert instance of type '" + JNIEnv.GetClassNameFromInstance (handle) + "' to type 'com.google.firebase.firestore.Transaction.Function'.");
+				return handle;
+			}
+
+			protected override IntPtr ThresholdClass {
+				get { return class_ref; }
+			}
+
+			protected override global::System.Type ThresholdType {
+				get { return _members.ManagedPeerType; }
+			}
+
+			public IFunctionInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+			{
+				// Takes the object's own class, promotes it to a global reference that lives as
+				// long as this wrapper, then frees the temporary local reference.
+				IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+				class_ref = JNIEnv.NewGlobalRef (local_ref);
+				JNIEnv.DeleteLocalRef (local_ref);
+			}
+
+			static Delegate? cb_apply_Lcom_google_firebase_firestore_Transaction_;
+			#pragma warning disable 0169
+			static Delegate GetApply_Lcom_google_firebase_firestore_Transaction_Handler ()
+			{
+				if (cb_apply_Lcom_google_firebase_firestore_Transaction_ == null)
+					cb_apply_Lcom_google_firebase_firestore_Transaction_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_Apply_Lcom_google_firebase_firestore_Transaction_);
+				return cb_apply_Lcom_google_firebase_firestore_Transaction_;
+			}
+
+			[global::System.Runtime.CompilerServices.MethodImpl (global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+			static IntPtr n_Apply_Lcom_google_firebase_firestore_Transaction_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+			{
+				// Entry point when Java invokes apply on a managed implementation; the transaction
+				// handle is borrowed.
+				global::Firebase.Firestore.Transaction.IFunction __this = global::Java.Lang.Object.GetObject<global::Firebase.Firestore.Transaction.IFunction> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				global::Firebase.Firestore.Transaction? p0 = global::Java.Lang.Object.GetObject<global::Firebase.Firestore.Transaction> (native_p0, JniHandleOwnership.DoNotTransfer);
+				// The result value is returned to Java as a new local reference, and Java then
+				// completes the transaction with it.
+				var __ret = JNIEnv.ToLocalJniHandle (__this.Apply (p0));
+				return __ret;
+			}
+#pragma warning restore 0169
+
+			IntPtr id_apply_Lcom_google_firebase_firestore_Transaction_;
+			public unsafe global::Java.Lang.Object? Apply (global::Firebase.Firestore.Transaction? p0)
+			{
+				// The method ID is looked up once per wrapper and cached; it stays valid while the
+				// class global reference is held.
+				if (id_apply_Lcom_google_firebase_firestore_Transaction_ == IntPtr.Zero)
+					id_apply_Lcom_google_firebase_firestore_Transaction_ = JNIEnv.GetMethodID (class_ref, "apply", "(Lcom/google/firebase/firestore/Transaction;)Ljava/lang/Object;");
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				// Any returned reference is taken over by the managed wrapper; a null result comes
+				// back as null despite the null-forgiving operator.
+				return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_apply_Lcom_google_firebase_firestore_Transaction_, __args), JniHandleOwnership.TransferLocalRef)!;
+			}
+		}
+	}
+
+	/// <summary>
+	/// Read-only view of a Java TransactionOptions object; instances only come from Java, since the
+	/// constructor is internal.
+	/// </summary>
+	[global::Android.Runtime.Register ("com/google/firebase/firestore/TransactionOptions", DoNotGenerateAcw=true)]
+	public sealed class TransactionOptions : global::Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/google/firebase/firestore/TransactionOptions", typeof (TransactionOptions));
+
+		internal static IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.firebase.firestore']/class[@name='TransactionOptions']/method[@name='getMaxAttempts' and count(parameter)=0]"
+		public unsafe int MaxAttempts {
+			[Register ("getMaxAttempts", "()I", "")]
+			get {
+				const string __id = "getMaxAttempts.()I";
+				// Returns the maximum number of attempts the options allow, read straight from the
+				// Java object on every access with no caching.
+				var __rm = _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, null);
+				return __rm;
+			}
+		}
+
+		/// <summary>
+		/// Only wraps existing Java objects; managed code cannot create new options through this
+		/// constructor.
+		/// </summary>
+		internal TransactionOptions (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}

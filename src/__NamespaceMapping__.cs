@@ -1,0 +1,17 @@
+delegate nint _JniMarshal_PPI_L (nint jnienv, nint klass, int p0);
+delegate nint _JniMarshal_PPJ_L (nint jnienv, nint klass, long p0);
+delegate void _JniMarshal_PPLI_V (nint jnienv, nint klass, nint p0, int p1);
+delegate nint _JniMarshal_PPLLLL_L (nint jnienv, nint klass, nint p0, nint p1, nint p2, nint p3);
+delegate nint _JniMarshal_PPLLL_L (nint jnienv, nint klass, nint p0, nint p1, nint p2);
+delegate nint _JniMarshal_PPLL_L (nint jnienv, nint klass, nint p0, nint p1);
+delegate void _JniMarshal_PPLL_V (nint jnienv, nint klass, nint p0, nint p1);
+delegate int _JniMarshal_PPL_I (nint jnienv, nint klass, nint p0);
+delegate nint _JniMarshal_PPL_L (nint jnienv, nint klass, nint p0);
+delegate void _JniMarshal_PPL_V (nint jnienv, nint klass, nint p0);
+delegate bool _JniMarshal_PPL_Z (nint jnienv, nint klass, nint p0);
+delegate double _JniMarshal_PP_D (nint jnienv, nint klass);
+delegate int _JniMarshal_PP_I (nint jnienv, nint klass);
+delegate long _JniMarshal_PP_J (nint jnienv, nint klass);
+delegate nint _JniMarshal_PP_L (nint jnienv, nint klass);
+delegate void _JniMarshal_PP_V (nint jnienv, nint klass);
+delegate bool _JniMarshal_PP_Z (nint jnienv, nint klass);
