@@ -13,7 +13,7 @@ namespace Firebase.Firestore {
 		/// java.lang.Object. A caller holding only a base Task reference still reaches this
 		/// loader's progress report this way.
 		/// </summary>
-		protected override global::Java.Lang.Object? RawResult {
+		protected override unsafe global::Java.Lang.Object? RawResult {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.google.firebase.firestore']/class[@name='LoadBundleTask']/method[@name='getResult' and count(parameter)=0]"
 			[Register ("getResult", "()Ljava/lang/Object;", "GetGetResultHandler")]
 			get {
@@ -1032,7 +1032,7 @@ namespace Firebase.Firestore {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null exception is sent as a zero handle. How Java treats a null failure is up
 				// to the Java setException.
-				__args [0] = new JniArgumentValue ((exception == null) ? IntPtr.Zero : ((global::Java.Lang.Object) exception).Handle);
+				__args [0] = new JniArgumentValue ((exception == null) ? IntPtr.Zero : exception.Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				global::System.GC.KeepAlive (exception);

@@ -112,8 +112,8 @@ namespace Firebase.Firestore
 	}
 
 	/// <summary>
-	/// Read-only view of a Java TransactionOptions object; instances only come from Java, since the
-	/// constructor is internal.
+	/// Read-only view of a Java TransactionOptions object; instances come from Java, made by the
+	/// nested Builder, since the constructor is internal.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/google/firebase/firestore/TransactionOptions", DoNotGenerateAcw=true)]
 	public sealed class TransactionOptions : global::Java.Lang.Object {
@@ -152,5 +152,57 @@ namespace Firebase.Firestore
 		/// constructor.
 		/// </summary>
 		internal TransactionOptions (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		// Metadata.xml XPath class reference: path="/api/package[@name='com.google.firebase.firestore']/class[@name='TransactionOptions.Builder']"
+		[global::Android.Runtime.Register ("com/google/firebase/firestore/TransactionOptions$Builder", DoNotGenerateAcw=true)]
+		public sealed class Builder : global::Java.Lang.Object {
+			static readonly JniPeerMembers _members = new XAPeerMembers ("com/google/firebase/firestore/TransactionOptions$Builder", typeof (Builder));
+
+			public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+				get { return _members; }
+			}
+
+			protected override IntPtr ThresholdClass {
+				get { return _members.JniPeerType.PeerReference.Handle; }
+			}
+
+			protected override global::System.Type ThresholdType {
+				get { return _members.ManagedPeerType; }
+			}
+
+			internal Builder (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.google.firebase.firestore']/class[@name='TransactionOptions.Builder']/constructor[@name='TransactionOptions.Builder' and count(parameter)=0]"
+			[Register (".ctor", "()V", "")]
+			public unsafe Builder () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			{
+				const string __id = "()V";
+				if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+					return;
+				var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+				_members.InstanceMethods.FinishCreateInstance (__id, this, null);
+			}
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.google.firebase.firestore']/class[@name='TransactionOptions.Builder']/method[@name='setMaxAttempts' and count(parameter)=1 and parameter[1][@type='int']]"
+			[Register ("setMaxAttempts", "(I)Lcom/google/firebase/firestore/TransactionOptions$Builder;", "")]
+			public unsafe global::Firebase.Firestore.TransactionOptions.Builder SetMaxAttempts (int maxAttempts)
+			{
+				const string __id = "setMaxAttempts.(I)Lcom/google/firebase/firestore/TransactionOptions$Builder;";
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (maxAttempts);
+				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
+				return global::Java.Lang.Object.GetObject<global::Firebase.Firestore.TransactionOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+			}
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.google.firebase.firestore']/class[@name='TransactionOptions.Builder']/method[@name='build' and count(parameter)=0]"
+			[Register ("build", "()Lcom/google/firebase/firestore/TransactionOptions;", "")]
+			public unsafe global::Firebase.Firestore.TransactionOptions Build ()
+			{
+				const string __id = "build.()Lcom/google/firebase/firestore/TransactionOptions;";
+				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
+				return global::Java.Lang.Object.GetObject<global::Firebase.Firestore.TransactionOptions> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+			}
+		}
 	}
 }

@@ -50,7 +50,7 @@ namespace Firebase.Firestore.Model.Mutation
         {
         }
 
-        public global::System.Collections.Generic.ICollection<global::Firebase.Firestore.Model.FieldPath> Mask {
+        public unsafe global::System.Collections.Generic.ICollection<global::Firebase.Firestore.Model.FieldPath> Mask {
             [global::Android.Runtime.Register ("getMask", "()Ljava/util/Set;", "")]
             get {
                 const string __id = "getMask.()Ljava/util/Set;";
