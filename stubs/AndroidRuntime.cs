@@ -140,12 +140,8 @@ namespace Android.Runtime
 			(string name, string sig) m;
 			lock (methods)
 				m = methods [(int) method - 1];
-			var ps = Jvm.ParseParameters (m.sig, out _);
-			var values = new object [ps.Count];
-			for (int i = 0; i < ps.Count; i++)
-				values [i] = Jvm.Arg (ps [i], (Java.Interop.JniArgumentValue*) args, i);
 			try {
-				return Jvm.Call (Jvm.Deref (handle), m.name, values);
+				return Jvm.Call (Jvm.Deref (handle), m.name, Jvm.Args (m.sig, (Java.Interop.JniArgumentValue*) args));
 			} catch (Exception e) {
 				throw Jvm.ToManaged (e);
 			}
@@ -263,11 +259,7 @@ namespace Java.Interop
 		/// <summary>Makes the Java-side object of the class by the constructor that the signature names.</summary>
 		public JniObjectReference StartCreateInstance (string signature, Type managedType, JniArgumentValue* args)
 		{
-			var ps = Jvm.ParseParameters (signature, out _);
-			var values = new object [ps.Count];
-			for (int i = 0; i < ps.Count; i++)
-				values [i] = Jvm.Arg (ps [i], args, i);
-			return JniPeerMembers.Result (Activator.CreateInstance (Jvm.JavaType (members.JniPeerTypeName), values));
+			return JniPeerMembers.Result (Activator.CreateInstance (Jvm.JavaType (members.JniPeerTypeName), Jvm.Args (signature, args)));
 		}
 
 		public void FinishCreateInstance (string signature, IJavaPeerable self, JniArgumentValue* args) { }

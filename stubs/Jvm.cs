@@ -64,12 +64,8 @@ namespace Stubs.Runtime
 			var o = Deref (handle);
 			if (transfer != JniHandleOwnership.DoNotTransfer)
 				Delete (handle);
-			if (!ReferenceEquals (o, peer)) {
-				lock (gate) {
-					peers.Remove (o);
-					peers.Add (o, peer);
-				}
-			}
+			if (!ReferenceEquals (o, peer))
+				peers.AddOrUpdate (o, peer);
 			return NewHandle (o);
 		}
 
@@ -291,28 +287,31 @@ namespace Stubs.Runtime
 			return list;
 		}
 
-		public static unsafe object Arg (string descriptor, JniArgumentValue* args, int i)
+		/// <summary>The arguments that a signature names, read from the buffer (L…; and [ → the object behind the handle).</summary>
+		public static unsafe object [] Args (string sig, JniArgumentValue* args)
 		{
-			switch (descriptor [0]) {
-			case 'I': return args [i].i;
-			case 'J': return args [i].j;
-			case 'Z': return args [i].z;
-			case 'D': return args [i].d;
-			case 'F': return args [i].f;
-			case 'B': return args [i].b;
-			default: return Deref (args [i].l);
+			var ps = ParseParameters (sig, out _);
+			var values = new object [ps.Count];
+			for (int i = 0; i < ps.Count; i++) {
+				switch (ps [i] [0]) {
+				case 'I': values [i] = args [i].i; break;
+				case 'J': values [i] = args [i].j; break;
+				case 'Z': values [i] = args [i].z; break;
+				case 'D': values [i] = args [i].d; break;
+				case 'F': values [i] = args [i].f; break;
+				case 'B': values [i] = args [i].b; break;
+				default: values [i] = Deref (args [i].l); break;
+				}
 			}
+			return values;
 		}
 
 		/// <summary>Calls the Java-side member that an id names; the result is as the Java side gives it.</summary>
 		public static unsafe object Invoke (string jniClass, object target, string id, JniArgumentValue* args)
 		{
 			int dot = id.IndexOf ('.');
-			string name = id.Substring (0, dot), sig = id.Substring (dot + 1);
-			var ps = ParseParameters (sig, out _);
-			var values = new object [ps.Count];
-			for (int i = 0; i < ps.Count; i++)
-				values [i] = Arg (ps [i], args, i);
+			string name = id.Substring (0, dot);
+			var values = Args (id.Substring (dot + 1), args);
 			var type = target?.GetType () ?? JavaType (jniClass) ?? throw new TypeLoadException ("No Java side for " + jniClass);
 			return CallJavaSide (type, target, name, values);
 		}
@@ -354,26 +353,27 @@ namespace Stubs.Runtime
 			return e;
 		}
 
-		public static object StaticField (string jniClass, string id)
+		static MemberInfo StaticMember (string jniClass, string id)
 		{
 			string name = id.Substring (0, id.IndexOf ('.'));
 			var type = JavaType (jniClass);
-			var f = type.GetField (name, BindingFlags.Public | BindingFlags.Static);
-			if (f != null)
-				return f.GetValue (null);
-			var p = type.GetProperty (name, BindingFlags.Public | BindingFlags.Static) ?? throw new MissingFieldException (type.FullName, name);
-			return p.GetValue (null);
+			return (MemberInfo) type.GetField (name, BindingFlags.Public | BindingFlags.Static)
+				?? type.GetProperty (name, BindingFlags.Public | BindingFlags.Static) ?? throw new MissingFieldException (type.FullName, name);
+		}
+
+		public static object StaticField (string jniClass, string id)
+		{
+			var member = StaticMember (jniClass, id);
+			return member is FieldInfo f ? f.GetValue (null) : ((PropertyInfo) member).GetValue (null);
 		}
 
 		public static void SetStaticField (string jniClass, string id, object value)
 		{
-			string name = id.Substring (0, id.IndexOf ('.'));
-			var type = JavaType (jniClass);
-			var f = type.GetField (name, BindingFlags.Public | BindingFlags.Static);
-			if (f != null)
+			var member = StaticMember (jniClass, id);
+			if (member is FieldInfo f)
 				f.SetValue (null, value);
 			else
-				type.GetProperty (name, BindingFlags.Public | BindingFlags.Static).SetValue (null, value);
+				((PropertyInfo) member).SetValue (null, value);
 		}
 
 		// ---- the Java side calling managed code ----
