@@ -281,10 +281,18 @@ namespace Android.OS
 		void WriteToParcel (Parcel dest, [GeneratedEnum] ParcelableWriteFlags flags);
 	}
 
-	[Register ("android/os/Parcelable$Creator", "", "")]
+	[Register ("android/os/Parcelable$Creator", "", "Android.OS.IParcelableCreatorInvoker")]
 	public interface IParcelableCreator : IJavaObject
 	{
 		Java.Lang.Object CreateFromParcel (Parcel source);
 		Java.Lang.Object [] NewArray (int size);
+	}
+
+	[Register ("android/os/Parcelable$Creator", DoNotGenerateAcw = true)]
+	internal sealed class IParcelableCreatorInvoker : Java.Lang.Object, IParcelableCreator
+	{
+		public IParcelableCreatorInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		public Java.Lang.Object CreateFromParcel (Parcel source) => (Java.Lang.Object) Jvm.FromJava (Jvm.Call (Jvm.Deref (Handle), "createFromParcel", Jvm.ToJava (source)), typeof (Java.Lang.Object));
+		public Java.Lang.Object [] NewArray (int size) => new Java.Lang.Object [size];
 	}
 }

@@ -120,7 +120,7 @@ namespace Stubs.Runtime
 				for (var t = o.GetType (); t != null && t != typeof (object) && t != typeof (Exception); t = t.BaseType)
 					names.Add (JniName (t));
 				foreach (var i in o.GetType ().GetInterfaces ())
-					if (i.Namespace != null && (i.Namespace.StartsWith ("com.") || i.Namespace.StartsWith ("java.")))
+					if (i.Namespace != null && (i.Namespace.StartsWith ("com.") || i.Namespace.StartsWith ("java.") || i.Namespace.StartsWith ("android.")))
 						names.Add (JniName (i));
 				break;
 			}

@@ -1,0 +1,41 @@
+// Test helpers: a fresh database per test (one per named app), data as a user builds it, and a
+// user's snapshot listener.
+using System.Collections.Generic;
+using Android.Runtime;
+using Firebase;
+using Firebase.Firestore;
+
+static class Db
+{
+	static int next;
+
+	/// <summary>The database of a new named app, so that tests share nothing.</summary>
+	public static FirebaseFirestore Fresh () => FirebaseFirestore.GetInstance (FirebaseApp.GetInstance ("test-" + System.Threading.Interlocked.Increment (ref next)));
+
+	public static JavaDictionary<string, Java.Lang.Object> Map (params (string key, Java.Lang.Object value) [] fields)
+	{
+		var map = new JavaDictionary<string, Java.Lang.Object> ();
+		foreach (var (key, value) in fields)
+			map.Add (key, value);
+		return map;
+	}
+
+	public static JavaList<Java.Lang.Object> List (params Java.Lang.Object [] items) => new JavaList<Java.Lang.Object> (items);
+
+	public static DocumentSnapshot Read (DocumentReference doc) => (DocumentSnapshot) doc.Get ().Result;
+}
+
+/// <summary>A user's listener: keeps each event the client delivers.</summary>
+class Events : Java.Lang.Object, IEventListener
+{
+	public readonly List<Java.Lang.Object> Values = new List<Java.Lang.Object> ();
+	public readonly List<FirebaseFirestoreException> Errors = new List<FirebaseFirestoreException> ();
+
+	public void OnEvent (Java.Lang.Object value, FirebaseFirestoreException error)
+	{
+		if (error != null)
+			Errors.Add (error);
+		else
+			Values.Add (value);
+	}
+}
