@@ -25,6 +25,17 @@ namespace com.google.android.gms.tasks
 		readonly Action action;
 		public Work (Action action) { this.action = action; }
 		public void run () => action ();
+
+		/// <summary>Runs the action through the executor where the context is one; not where it is a finished activity.</summary>
+		public static void Run (object context, Action action)
+		{
+			if (context is Android.App.Activity a && a.IsFinishing)
+				return;
+			if (context is Java.Util.Concurrent.IExecutor executor)
+				Jvm.Call (executor, "execute", new Work (action));
+			else
+				action ();
+		}
 	}
 
 	public class RuntimeExecutionException : java.lang.RuntimeException
@@ -88,14 +99,7 @@ namespace com.google.android.gms.tasks
 		/// <summary>Runs the action once the task is complete: at once, through the executor, or not when the activity has finished.</summary>
 		public Task When (object context, Action action)
 		{
-			Action run = () => {
-				if (context is Android.App.Activity a && a.IsFinishing)
-					return;
-				if (context is Java.Util.Concurrent.IExecutor executor)
-					Jvm.Call (executor, "execute", new Work (action));
-				else
-					action ();
-			};
+			Action run = () => Work.Run (context, action);
 			if (complete)
 				run ();
 			else

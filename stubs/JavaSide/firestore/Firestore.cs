@@ -390,15 +390,7 @@ namespace com.google.firebase.firestore
 
 		/// <summary>What the backend stores of a written document: server timestamps set.</summary>
 		static Dictionary<string, object> Sent (Dictionary<string, object> data)
-		{
-			object Resolve (object v) => v switch {
-				PendingTimestamp p => p.Estimate,
-				Dictionary<string, object> m => m.ToDictionary (x => x.Key, x => Resolve (x.Value)),
-				List<object> l => l.Select (Resolve).ToList (),
-				_ => v,
-			};
-			return (Dictionary<string, object>) Resolve (data);
-		}
+			=> (Dictionary<string, object>) DocumentSnapshot.Read (data, DocumentSnapshot.ServerTimestampBehavior.ESTIMATE);
 
 		internal Dictionary<string, object> Data (string path) => documents.GetValueOrDefault (path);
 		internal IEnumerable<string> Paths => documents.Keys;
@@ -502,7 +494,7 @@ namespace com.google.firebase.firestore
 		public ListenerRegistration addSnapshotsInSyncListener (object context, object runnable)
 		{
 			Start ();
-			var l = new Listener (this, InSync, context, () => Jvm.Call (runnable, "run"));
+			var l = new Listener (InSync, context, () => Jvm.Call (runnable, "run"));
 			l.Fire ();
 			return l;
 		}
@@ -516,7 +508,7 @@ namespace com.google.firebase.firestore
 		readonly Action fire;
 		bool removed;
 
-		public Listener (FirebaseFirestore firestore, List<Listener> list, object context, Action fire)
+		public Listener (List<Listener> list, object context, Action fire)
 		{
 			this.list = list;
 			this.context = context;
@@ -528,12 +520,8 @@ namespace com.google.firebase.firestore
 
 		public void Fire ()
 		{
-			if (removed)
-				return;
-			if (context is Java.Util.Concurrent.IExecutor executor)
-				Jvm.Call (executor, "execute", new Work (() => { if (!removed) fire (); }));
-			else
-				fire ();
+			if (!removed)
+				Work.Run (context, () => { if (!removed) fire (); });
 		}
 
 		public void remove ()

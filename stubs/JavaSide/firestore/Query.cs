@@ -78,7 +78,7 @@ namespace com.google.firebase.firestore
 		{
 			firestore.Start ();
 			DocumentSnapshot last = null;
-			var l = new Listener (firestore, firestore.Listeners, context, () => {
+			var l = new Listener (firestore.Listeners, context, () => {
 				var now = firestore.Snapshot (this);
 				bool dataChanged = last == null || !Values.Equal (last.Data, now.Data);
 				if (dataChanged || changes == MetadataChanges.INCLUDE && !last.getMetadata ().Equals (now.getMetadata ())) {
@@ -145,7 +145,7 @@ namespace com.google.firebase.firestore
 		public Dictionary<string, object> getData (ServerTimestampBehavior behavior) => (Dictionary<string, object>) Read (Data, behavior);
 
 		/// <summary>A stored value as a reader sees it: a server timestamp not yet set resolves by the behaviour.</summary>
-		static object Read (object v, ServerTimestampBehavior behavior) => v switch {
+		internal static object Read (object v, ServerTimestampBehavior behavior) => v switch {
 			PendingTimestamp p when behavior == ServerTimestampBehavior.ESTIMATE => p.Estimate,
 			PendingTimestamp p when behavior == ServerTimestampBehavior.PREVIOUS => Read (p.Previous, behavior),
 			PendingTimestamp => null,
@@ -410,7 +410,20 @@ namespace com.google.firebase.firestore
 		{
 			if (!snapshot.exists ())
 				throw new java.lang.IllegalArgumentException ("Can't use a DocumentSnapshot for a document that doesn't exist for " + method + "().");
-			return Orders ().Select (o => Value (snapshot, o.field)).ToList ();
+			return OrderValues (snapshot, Orders ());
+		}
+
+		static List<object> OrderValues (DocumentSnapshot d, List<(FieldPath field, bool descending)> order) => order.Select (o => Value (d, o.field)).ToList ();
+
+		/// <summary>Orders a document's values against another's, or against a cursor's first values.</summary>
+		static int Compare (List<object> values, List<object> other, List<(FieldPath field, bool descending)> order)
+		{
+			for (int i = 0; i < other.Count; i++) {
+				int c = Values.Compare (values [i], other [i]);
+				if (c != 0)
+					return order [i].descending ? -c : c;
+			}
+			return 0;
 		}
 
 		/// <summary>The orders a query sorts by: its own, the inequality field where it has none, then the document.</summary>
@@ -462,36 +475,19 @@ namespace com.google.firebase.firestore
 			if (limitToLastCount && orders.Count == 0)
 				throw new java.lang.IllegalStateException ("limitToLast() queries require specifying at least one orderBy() clause");
 			var order = Orders ();
-			int Compare (DocumentSnapshot a, DocumentSnapshot b)
-			{
-				foreach (var o in order) {
-					int c = Values.Compare (Value (a, o.field), Value (b, o.field));
-					if (c != 0)
-						return o.descending ? -c : c;
-				}
-				return 0;
-			}
-			int ToBound (DocumentSnapshot d, List<object> bound)
-			{
-				for (int i = 0; i < bound.Count; i++) {
-					int c = Values.Compare (Value (d, order [i].field), bound [i]);
-					if (c != 0)
-						return order [i].descending ? -c : c;
-				}
-				return 0;
-			}
 			var docs = firestore.Paths.Where (InScope)
 				.Select (p => firestore.Snapshot (new DocumentReference (firestore, p)))
 				.Where (d => filters.All (f => Matches (d, f)) && order.All (o => Value (d, o.field) != Values.Absent))
+				.Select (d => (doc: d, values: OrderValues (d, order)))
 				.ToList ();
-			docs.Sort (Compare);
+			docs.Sort ((a, b) => Compare (a.values, b.values, order));
 			if (start is var (from, fromInclusive))
-				docs = docs.Where (d => ToBound (d, from) is var c && (c > 0 || c == 0 && fromInclusive)).ToList ();
+				docs = docs.Where (d => Compare (d.values, from, order) is var c && (c > 0 || c == 0 && fromInclusive)).ToList ();
 			if (end is var (to, toInclusive))
-				docs = docs.Where (d => ToBound (d, to) is var c && (c < 0 || c == 0 && toInclusive)).ToList ();
+				docs = docs.Where (d => Compare (d.values, to, order) is var c && (c < 0 || c == 0 && toInclusive)).ToList ();
 			if (limitCount >= 0)
 				docs = (limitToLastCount ? docs.TakeLast ((int) limitCount) : docs.Take ((int) limitCount)).ToList ();
-			return docs.Select (d => new QueryDocumentSnapshot (d)).ToList ();
+			return docs.Select (d => new QueryDocumentSnapshot (d.doc)).ToList ();
 		}
 
 		QuerySnapshot Snapshot (List<QueryDocumentSnapshot> before)
@@ -513,7 +509,7 @@ namespace com.google.firebase.firestore
 		{
 			firestore.Start ();
 			QuerySnapshot last = null;
-			var l = new Listener (firestore, firestore.Listeners, context, () => {
+			var l = new Listener (firestore.Listeners, context, () => {
 				QuerySnapshot now;
 				try {
 					now = Snapshot (last?.Documents ?? new List<QueryDocumentSnapshot> ());
