@@ -24,7 +24,7 @@ namespace Android.Runtime
 			=> handle == IntPtr.Zero ? null : new JavaList (handle, transfer);
 
 		public static IntPtr ToLocalJniHandle (IList list)
-			=> list == null ? IntPtr.Zero : Jvm.NewHandle (list is JavaList j ? j.Items : Jvm.ToJava (list));
+			=> list == null ? IntPtr.Zero : Jvm.NewHandle (list is JavaList j ? j.Items : list.Cast<object> ().Select (Jvm.ToJava).ToList ());
 
 		public object this [int index] {
 			get => Jvm.FromJava (Items [index], typeof (Java.Lang.Object));
@@ -56,7 +56,7 @@ namespace Android.Runtime
 			=> handle == IntPtr.Zero ? null : new JavaList<T> (handle, transfer);
 
 		public static IntPtr ToLocalJniHandle (IList<T> list)
-			=> list == null ? IntPtr.Zero : Jvm.NewHandle (list is JavaList j ? Jvm.Deref (j.Handle) : Jvm.ToJava (list));
+			=> list == null ? IntPtr.Zero : Jvm.NewHandle (list is JavaList j ? Jvm.Deref (j.Handle) : list.Select (x => Jvm.ToJava (x)).ToList ());
 
 		public new T this [int index] {
 			get => (T) Jvm.FromJava (Items [index], typeof (T));
