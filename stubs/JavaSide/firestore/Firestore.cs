@@ -394,11 +394,11 @@ namespace com.google.firebase.firestore
 
 		internal Dictionary<string, object> Data (string path) => documents.GetValueOrDefault (path);
 		internal IEnumerable<string> Paths => documents.Keys;
-		internal SnapshotMetadata Metadata (bool pendingWrites) => new SnapshotMetadata (pendingWrites, !online);
+		internal SnapshotMetadata Metadata (bool pendingWrites, bool cacheRead = false) => new SnapshotMetadata (pendingWrites, cacheRead || !online);
 		internal bool HasPendingWrites (string path) => pending.Contains (path);
 
-		internal DocumentSnapshot Snapshot (DocumentReference doc)
-			=> new DocumentSnapshot (this, doc.Path, (Dictionary<string, object>) Values.Copy (Data (doc.Path)), Metadata (pending.Contains (doc.Path)));
+		internal DocumentSnapshot Snapshot (DocumentReference doc, bool cacheRead = false)
+			=> new DocumentSnapshot (this, doc.Path, (Dictionary<string, object>) Values.Copy (Data (doc.Path)), Metadata (pending.Contains (doc.Path), cacheRead));
 
 		/// <summary>A read: from the backend while online, else from the cache; Source.SERVER needs the network.</summary>
 		internal Task Read (Source source, string what, Func<object> read)

@@ -66,7 +66,7 @@ namespace com.google.firebase.firestore
 		Task Commit (Func<Write> write) => firestore.Start ().Commit (new List<Write> { write () });
 
 		public Task get () => get (Source.DEFAULT);
-		public Task get (Source source) => firestore.Read (source, "document", () => firestore.Snapshot (this));
+		public Task get (Source source) => firestore.Read (source, "document", () => firestore.Snapshot (this, source == Source.CACHE));
 
 		public ListenerRegistration addSnapshotListener (object listener) => addSnapshotListener (null, MetadataChanges.EXCLUDE, listener);
 		public ListenerRegistration addSnapshotListener (MetadataChanges changes, object listener) => addSnapshotListener (null, changes, listener);
@@ -490,14 +490,14 @@ namespace com.google.firebase.firestore
 			return docs.Select (d => new QueryDocumentSnapshot (d.doc)).ToList ();
 		}
 
-		QuerySnapshot Snapshot (List<QueryDocumentSnapshot> before)
+		QuerySnapshot Snapshot (List<QueryDocumentSnapshot> before, bool cacheRead = false)
 		{
 			var docs = Run ();
-			return new QuerySnapshot (this, docs, before, firestore.Metadata (docs.Any (d => d.getMetadata ().hasPendingWrites ())));
+			return new QuerySnapshot (this, docs, before, firestore.Metadata (docs.Any (d => d.getMetadata ().hasPendingWrites ()), cacheRead));
 		}
 
 		public Task get () => get (Source.DEFAULT);
-		public Task get (Source source) => firestore.Read (source, "documents", () => Snapshot (new List<QueryDocumentSnapshot> ()));
+		public Task get (Source source) => firestore.Read (source, "documents", () => Snapshot (new List<QueryDocumentSnapshot> (), source == Source.CACHE));
 
 		public ListenerRegistration addSnapshotListener (object listener) => addSnapshotListener (null, MetadataChanges.EXCLUDE, listener);
 		public ListenerRegistration addSnapshotListener (MetadataChanges changes, object listener) => addSnapshotListener (null, changes, listener);
