@@ -22,6 +22,14 @@ static class Db
 
 	public static JavaList<Java.Lang.Object> List (params Java.Lang.Object [] items) => new JavaList<Java.Lang.Object> (items);
 
+	/// <summary>cities/sf in a fresh database, set to the fields.</summary>
+	public static DocumentReference Written (params (string key, Java.Lang.Object value) [] fields)
+	{
+		var doc = Fresh ().Document ("cities/sf");
+		Xunit.Assert.True (doc.Set (Map (fields)).IsSuccessful);
+		return doc;
+	}
+
 	public static DocumentSnapshot Read (DocumentReference doc) => (DocumentSnapshot) doc.Get ().Result;
 }
 

@@ -39,8 +39,7 @@ public class ReadTests
 	[Fact]
 	public void GetWithAClassConvertsNumbersAndRefusesAnotherType ()
 	{
-		var doc = Db.Fresh ().Document ("cities/sf");
-		doc.Set (Db.Map (("pop", new Long (870000)), ("area", new Double (121.9)), ("name", new String ("SF"))));
+		var doc = Db.Written (("pop", new Long (870000)), ("area", new Double (121.9)), ("name", new String ("SF")));
 		var read = Db.Read (doc);
 		Assert.Equal (870000.0, ((Double) read.Get ("pop", Class.FromType (typeof (Double)))!).DoubleValue ());
 		Assert.Equal (121, read.GetLong ("area")!.LongValue ());
@@ -54,9 +53,8 @@ public class ReadTests
 	[Fact]
 	public void AServerTimestampNotYetSetReadsByItsBehaviour ()
 	{
-		var db = Db.Fresh ();
-		var doc = db.Document ("posts/p");
-		doc.Set (Db.Map (("at", new String ("before"))));
+		var doc = Db.Written (("at", new String ("before")));
+		var db = doc.Firestore;
 		db.DisableNetwork ();
 		doc.Update ("at", FieldValue.ServerTimestamp ());
 		var read = Db.Read (doc);
@@ -77,9 +75,8 @@ public class ReadTests
 	[Fact]
 	public void ASourceChoosesWhereTheReadComesFrom ()
 	{
-		var db = Db.Fresh ();
-		var doc = db.Document ("cities/sf");
-		doc.Set (Db.Map (("name", new String ("SF"))));
+		var doc = Db.Written (("name", new String ("SF")));
+		var db = doc.Firestore;
 		Assert.False (((DocumentSnapshot) doc.Get (Source.Server).Result).Metadata!.IsFromCache);
 		Assert.True (((DocumentSnapshot) doc.Get (Source.Cache).Result).Metadata!.IsFromCache);
 

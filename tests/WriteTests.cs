@@ -5,19 +5,12 @@ using Xunit;
 
 public class WriteTests
 {
-	static DocumentReference Written (params (string key, Object value) [] fields)
-	{
-		var doc = Db.Fresh ().Document ("cities/sf");
-		Assert.True (doc.Set (Db.Map (fields)).IsSuccessful);
-		return doc;
-	}
-
 	static string Keys (DocumentReference doc) => string.Join (",", new SortedSet<string> (Db.Read (doc).Data!.Keys));
 
 	[Fact]
 	public void SetReplacesTheDocumentAndMergeKeepsWhatItDoesNotName ()
 	{
-		var doc = Written (("name", new String ("SF")), ("state", new String ("CA")), ("pop", new Long (5)));
+		var doc = Db.Written (("name", new String ("SF")), ("state", new String ("CA")), ("pop", new Long (5)));
 		doc.Set (Db.Map (("name", new String ("San Francisco"))));
 		Assert.Equal ("name", Keys (doc));
 
@@ -50,7 +43,7 @@ public class WriteTests
 	[Fact]
 	public void UpdateInEachFormReachesNestedFieldsAndKeepsTheRest ()
 	{
-		var doc = Written (("name", new String ("SF")), ("address", Db.Map (("city", new String ("SF")), ("zip", new Long (94000)))));
+		var doc = Db.Written (("name", new String ("SF")), ("address", Db.Map (("city", new String ("SF")), ("zip", new Long (94000)))));
 		Assert.True (doc.Update (new Dictionary<string, Object> { ["name"] = new String ("San Francisco") }).IsSuccessful);
 		Assert.True (doc.Update ("address.zip", new Long (94107), "capital", new Boolean (false)).IsSuccessful);
 		Assert.True (doc.Update (FieldPath.Of ("address", "city"), new String ("San Francisco"), FieldPath.Of ("a.b"), new Long (1)).IsSuccessful);
@@ -75,7 +68,7 @@ public class WriteTests
 	[Fact]
 	public void DeleteRemovesTheDocument ()
 	{
-		var doc = Written (("name", new String ("SF")));
+		var doc = Db.Written (("name", new String ("SF")));
 		Assert.True (doc.Delete ().IsSuccessful);
 		Assert.False (Db.Read (doc).Exists ());
 		Assert.Null (Db.Read (doc).Data);
