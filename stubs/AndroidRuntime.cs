@@ -259,7 +259,11 @@ namespace Java.Interop
 		/// <summary>Makes the Java-side object of the class by the constructor that the signature names.</summary>
 		public JniObjectReference StartCreateInstance (string signature, Type managedType, JniArgumentValue* args)
 		{
-			return JniPeerMembers.Result (Activator.CreateInstance (Jvm.JavaType (members.JniPeerTypeName), Jvm.Args (signature, args)));
+			try {
+				return JniPeerMembers.Result (Activator.CreateInstance (Jvm.JavaType (members.JniPeerTypeName), Jvm.Args (signature, args)));
+			} catch (System.Reflection.TargetInvocationException e) {
+				throw Jvm.ToManaged (e.InnerException);
+			}
 		}
 
 		public void FinishCreateInstance (string signature, IJavaPeerable self, JniArgumentValue* args) { }
