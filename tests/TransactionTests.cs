@@ -25,7 +25,7 @@ public class TransactionTests
 			return null;
 		}));
 		Assert.Equal (3, runs);
-		Assert.Equal (FirebaseFirestoreException.Code.Aborted.Name (), ((FirebaseFirestoreException) task.Exception!).GetCode ().Name ());
+		Assert.Equal (FirebaseFirestoreException.Code.Aborted, ((FirebaseFirestoreException) task.Exception!).GetCode ());
 		Assert.Equal (3, Db.Read (doc).GetLong ("count")!.LongValue ());
 	}
 }
