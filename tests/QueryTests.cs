@@ -14,8 +14,7 @@ public class QueryTests
 			db.Document ("cities/" + id).Set (Db.Map (("population", new Long (population))));
 		db.Document ("towns/x").Set (Db.Map (("population", new Long (99999))));
 
-		var snapshot = (QuerySnapshot) db.Collection ("cities").WhereGreaterThan ("population", new Long (1000)).OrderBy ("population", Query.Direction.Descending).Get ().Result!;
-		Assert.Equal (new [] { "tokyo", "la" }, snapshot.Documents.Select (d => d.Id));
+		Assert.Equal ("tokyo,la", Ids (db.Collection ("cities").WhereGreaterThan ("population", new Long (1000)).OrderBy ("population", Query.Direction.Descending)));
 	}
 
 	/// <summary>Three cities in a fresh database: name, population, region and tags.</summary>
