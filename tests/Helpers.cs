@@ -47,3 +47,23 @@ class Events : Java.Lang.Object, IEventListener
 			Values.Add (value);
 	}
 }
+
+/// <summary>A user's executor: runs each command at once and counts them.</summary>
+class Executor : Java.Lang.Object, Java.Util.Concurrent.IExecutor
+{
+	public int Runs;
+
+	public void Execute (Java.Lang.IRunnable command)
+	{
+		Runs++;
+		command.Run ();
+	}
+}
+
+/// <summary>A user's runnable.</summary>
+class Callback : Java.Lang.Object, Java.Lang.IRunnable
+{
+	readonly System.Action action;
+	public Callback (System.Action action) { this.action = action; }
+	public void Run () => action ();
+}

@@ -57,4 +57,19 @@ public class InstanceTests
 		Assert.ThrowsAny<Java.Lang.Throwable> (() => db.CollectionGroup ("cities/sf"));
 		Assert.ThrowsAny<Java.Lang.Throwable> (() => db.Document ("cities//sf"));
 	}
+
+	[Fact]
+	public void PersistenceClearsOnlyAfterTerminateWhichEndsTheInstance ()
+	{
+		var app = FirebaseApp.GetInstance ("lifecycle");
+		var db = FirebaseFirestore.GetInstance (app);
+		Assert.True (db.SetIndexConfiguration ("{\"indexes\": [], \"fieldOverrides\": []}").IsSuccessful);
+		Assert.ThrowsAny<Java.Lang.Throwable> (() => db.SetIndexConfiguration ("indexes"));
+		Assert.Equal (FirebaseFirestoreException.Code.FailedPrecondition, ((FirebaseFirestoreException) db.ClearPersistence ().Exception!).GetCode ());
+
+		Assert.True (db.Terminate ().IsSuccessful);
+		Assert.ThrowsAny<Java.Lang.Throwable> (() => db.Document ("cities/sf"));
+		Assert.True (db.ClearPersistence ().IsSuccessful);
+		Assert.NotSame (db, FirebaseFirestore.GetInstance (app));
+	}
 }

@@ -504,16 +504,18 @@ namespace com.google.firebase.firestore
 		public ListenerRegistration addSnapshotListener (Android.App.Activity activity, object listener) => addSnapshotListener (activity, MetadataChanges.EXCLUDE, listener);
 		public ListenerRegistration addSnapshotListener (Java.Util.Concurrent.IExecutor executor, object listener) => addSnapshotListener (executor, MetadataChanges.EXCLUDE, listener);
 
-		/// <summary>A first snapshot now, then one whenever the results change (or, with INCLUDE, their metadata).</summary>
+		/// <summary>A first snapshot now, then one whenever the results change (or, with INCLUDE, their metadata); an error ends it.</summary>
 		public ListenerRegistration addSnapshotListener (object context, MetadataChanges changes, object listener)
 		{
 			firestore.Start ();
 			QuerySnapshot last = null;
-			var l = new Listener (firestore.Listeners, context, () => {
+			Listener l = null;
+			l = new Listener (firestore.Listeners, context, () => {
 				QuerySnapshot now;
 				try {
 					now = Snapshot (last?.Documents ?? new List<QueryDocumentSnapshot> ());
 				} catch (java.lang.Exception e) {
+					l.remove ();
 					Jvm.Call (listener, "onEvent", null, new FirebaseFirestoreException (e.Message, FirebaseFirestoreException.Code.INVALID_ARGUMENT, e));
 					return;
 				}
