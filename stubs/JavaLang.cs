@@ -17,7 +17,12 @@ namespace Java.Lang
 		/// <summary>A managed Java object: its handle stands for itself.</summary>
 		public Object () { handle = Jvm.NewHandle (this); }
 
-		public Object (IntPtr handle, JniHandleOwnership transfer) { this.handle = Jvm.Attach (this, handle, transfer); }
+		/// <summary>Wraps a Java object; with none, a user's subclass (whose Java callable wrapper Android generates) stands for itself.</summary>
+		public Object (IntPtr handle, JniHandleOwnership transfer)
+		{
+			bool wrapper = handle == IntPtr.Zero && Attribute.GetCustomAttribute (GetType (), typeof (RegisterAttribute), false) == null;
+			this.handle = wrapper ? Jvm.NewHandle (this) : Jvm.Attach (this, handle, transfer);
+		}
 
 		public IntPtr Handle => handle;
 		public JniObjectReference PeerReference => new JniObjectReference (handle);
