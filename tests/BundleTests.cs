@@ -65,8 +65,6 @@ class SuccessContinuation : Object, ISuccessContinuation
 
 public class BundleTests
 {
-	static string Ids (Query query) => string.Join (",", ((QuerySnapshot) query.Get ().Result!).Documents.Select (d => d.Id));
-
 	[Fact]
 	public void ALoadedBundleStoresItsDocumentsReportsProgressAndNamesItsQuery ()
 	{
@@ -101,7 +99,7 @@ public class BundleTests
 		Assert.Equal ("west", ((Android.Runtime.JavaList) sf.Get ("tags")!) [0]!.ToString ());
 		Assert.Equal (220, sf.GetLong ("stats.parks")!.LongValue ());
 
-		Assert.Equal ("la", Ids ((Query) db.GetNamedQuery ("biggest").Result!));
+		Assert.Equal ("la", QueryTests.Ids ((Query) db.GetNamedQuery ("biggest").Result!));
 		Assert.Null (db.GetNamedQuery ("none").Result);
 	}
 
@@ -179,7 +177,7 @@ public class BundleTests
 				"""),
 			Bundle.Query ("all-landmarks", """{"from":[{"collectionId":"landmarks","allDescendants":true}]}"""),
 			Bundle.Query ("sf-landmarks", """{"from":[{"collectionId":"landmarks"}]}""", parent: "/cities/sf")));
-		string Named (string name) => Ids ((Query) db.GetNamedQuery (name).Result!);
+		string Named (string name) => QueryTests.Ids ((Query) db.GetNamedQuery (name).Result!);
 		Assert.Equal ("la", Named ("last-in-ca"));
 		Assert.Equal ("la", Named ("between"));
 		Assert.Equal ("bridge", Named ("all-landmarks"));

@@ -27,7 +27,7 @@ public class QueryTests
 		return db;
 	}
 
-	static string Ids (Query query) => string.Join (",", ((QuerySnapshot) query.Get ().Result!).Documents.Select (d => d.Id));
+	internal static string Ids (Query query) => string.Join (",", ((QuerySnapshot) query.Get ().Result!).Documents.Select (d => d.Id));
 
 	[Fact]
 	public void EachFilterByNameAndByFieldPathKeepsTheDocumentsThatMatch ()
