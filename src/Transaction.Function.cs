@@ -72,6 +72,15 @@ namespace Firebase.Firestore
 				JNIEnv.DeleteLocalRef (local_ref);
 			}
 
+			protected override void Dispose (bool disposing)
+			{
+				// The class global reference made in the constructor is freed with the wrapper.
+				if (class_ref != IntPtr.Zero)
+					JNIEnv.DeleteGlobalRef (class_ref);
+				class_ref = IntPtr.Zero;
+				base.Dispose (disposing);
+			}
+
 			static Delegate? cb_apply_Lcom_google_firebase_firestore_Transaction_;
 			#pragma warning disable 0169
 			static Delegate GetApply_Lcom_google_firebase_firestore_Transaction_Handler ()
