@@ -177,7 +177,7 @@ namespace Firebase.Firestore
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.firebase.firestore']/class[@name='Query']/method[@name='addSnapshotListener' and count(parameter)=2 and parameter[1][@type='android.app.Activity'] and parameter[2][@type='com.google.firebase.firestore.EventListener']]"
 		[Register ("addSnapshotListener", "(Landroid/app/Activity;Lcom/google/firebase/firestore/EventListener;)Lcom/google/firebase/firestore/ListenerRegistration;", "GetAddSnapshotListener_Landroid_app_Activity_Lcom_google_firebase_firestore_EventListener_Handler")]
-		public unsafe virtual global::Firebase.Firestore.IListenerRegistration AddSnapshotListener (global::Android.App.Activity? a, global::Firebase.Firestore.IEventListener? b)
+		public unsafe virtual global::Firebase.Firestore.IListenerRegistration AddSnapshotListener (global::Android.App.Activity? activity, global::Firebase.Firestore.IEventListener? listener)
 		{
 			// Key for the Java overload that takes an Activity and an EventListener; the
 			// descriptor's parameter order must match the order of the __args slots.
@@ -188,10 +188,10 @@ namespace Firebase.Firestore
 				// can't outlive the call.
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				// Stores the Activity's current Java reference without creating a new one, or a
-				// null reference when a is null, so no argument reference has to be deleted
+				// null reference when activity is null, so no argument reference has to be deleted
 				// afterwards.
-				__args [0] = new JniArgumentValue (a);
-				__args [1] = new JniArgumentValue (b);
+				__args [0] = new JniArgumentValue (activity);
+				__args [1] = new JniArgumentValue (listener);
 				// Virtual dispatch on the Java Query. If Java throws, the exception surfaces here
 				// as a managed exception and the finally block still runs.
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
@@ -199,13 +199,13 @@ namespace Firebase.Firestore
 				// which supplies an invoker when no managed implementation is paired with it.
 				return global::Java.Lang.Object.GetObject<global::Firebase.Firestore.IListenerRegistration> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
-				// Each argument is kept reachable until after the Java call. Once a's handle has
+				// Each argument is kept reachable until after the Java call. Once activity's handle has
 				// been copied into __args, the collector could otherwise finalize its wrapper and
 				// release the Java reference while Java is still reading it.
-				global::System.GC.KeepAlive (a);
+				global::System.GC.KeepAlive (activity);
 				// Same reason for the listener; both KeepAlive calls run even when the call
 				// throws.
-				global::System.GC.KeepAlive (b);
+				global::System.GC.KeepAlive (listener);
 			}
 		}
 
@@ -249,7 +249,7 @@ namespace Firebase.Firestore
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.firebase.firestore']/class[@name='Query']/method[@name='addSnapshotListener' and count(parameter)=3 and parameter[1][@type='android.app.Activity'] and parameter[2][@type='com.google.firebase.firestore.MetadataChanges'] and parameter[3][@type='com.google.firebase.firestore.EventListener']]"
 		[Register ("addSnapshotListener", "(Landroid/app/Activity;Lcom/google/firebase/firestore/MetadataChanges;Lcom/google/firebase/firestore/EventListener;)Lcom/google/firebase/firestore/ListenerRegistration;", "GetAddSnapshotListener_Landroid_app_Activity_Lcom_google_firebase_firestore_MetadataChanges_Lcom_google_firebase_firestore_EventListener_Handler")]
-		public unsafe virtual global::Firebase.Firestore.IListenerRegistration AddSnapshotListener (global::Android.App.Activity? a, global::Firebase.Firestore.MetadataChanges? b, global::Firebase.Firestore.IEventListener? c)
+		public unsafe virtual global::Firebase.Firestore.IListenerRegistration AddSnapshotListener (global::Android.App.Activity? activity, global::Firebase.Firestore.MetadataChanges? metadataChanges, global::Firebase.Firestore.IEventListener? listener)
 		{
 			// Key for the overload whose Java parameters are Activity, MetadataChanges and
 			// EventListener, in that order.
@@ -258,9 +258,9 @@ namespace Firebase.Firestore
 				// Three slots filled in descriptor order: activity, metadata option, listener.
 				// Swapping two slots would pass an object of the wrong Java type.
 				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
-				__args [0] = new JniArgumentValue (a);
-				__args [1] = new JniArgumentValue (b);
-				__args [2] = new JniArgumentValue (c);
+				__args [0] = new JniArgumentValue (activity);
+				__args [1] = new JniArgumentValue (metadataChanges);
+				__args [2] = new JniArgumentValue (listener);
 				// All three references are borrowed from their wrappers. The method creates no
 				// local references of its own, so its finally block has only KeepAlive calls.
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
@@ -268,9 +268,9 @@ namespace Firebase.Firestore
 			} finally {
 				// Keeps all three wrappers reachable until the Java method returns, on success or
 				// on exception.
-				global::System.GC.KeepAlive (a);
-				global::System.GC.KeepAlive (b);
-				global::System.GC.KeepAlive (c);
+				global::System.GC.KeepAlive (activity);
+				global::System.GC.KeepAlive (metadataChanges);
+				global::System.GC.KeepAlive (listener);
 			}
 		}
 
@@ -307,7 +307,7 @@ namespace Firebase.Firestore
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.firebase.firestore']/class[@name='Query']/method[@name='addSnapshotListener' and count(parameter)=1 and parameter[1][@type='com.google.firebase.firestore.EventListener']]"
 		[Register ("addSnapshotListener", "(Lcom/google/firebase/firestore/EventListener;)Lcom/google/firebase/firestore/ListenerRegistration;", "GetAddSnapshotListener_Lcom_google_firebase_firestore_EventListener_Handler")]
-		public unsafe virtual global::Firebase.Firestore.IListenerRegistration AddSnapshotListener (global::Firebase.Firestore.IEventListener? a)
+		public unsafe virtual global::Firebase.Firestore.IListenerRegistration AddSnapshotListener (global::Firebase.Firestore.IEventListener? listener)
 		{
 			// Key for the overload whose only Java parameter is an EventListener.
 			const string __id = "addSnapshotListener.(Lcom/google/firebase/firestore/EventListener;)Lcom/google/firebase/firestore/ListenerRegistration;";
@@ -315,14 +315,14 @@ namespace Firebase.Firestore
 				// One slot holding the listener's reference; a null listener is passed to Java as
 				// a null reference.
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (a);
+				__args [0] = new JniArgumentValue (listener);
 				// Returns the Java ListenerRegistration as a local reference that the next
 				// statement takes over.
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				return global::Java.Lang.Object.GetObject<global::Firebase.Firestore.IListenerRegistration> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 				// Keeps the listener wrapper alive until Java has returned.
-				global::System.GC.KeepAlive (a);
+				global::System.GC.KeepAlive (listener);
 			}
 		}
 
@@ -361,23 +361,23 @@ namespace Firebase.Firestore
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.firebase.firestore']/class[@name='Query']/method[@name='addSnapshotListener' and count(parameter)=2 and parameter[1][@type='com.google.firebase.firestore.MetadataChanges'] and parameter[2][@type='com.google.firebase.firestore.EventListener']]"
 		[Register ("addSnapshotListener", "(Lcom/google/firebase/firestore/MetadataChanges;Lcom/google/firebase/firestore/EventListener;)Lcom/google/firebase/firestore/ListenerRegistration;", "GetAddSnapshotListener_Lcom_google_firebase_firestore_MetadataChanges_Lcom_google_firebase_firestore_EventListener_Handler")]
-		public unsafe virtual global::Firebase.Firestore.IListenerRegistration AddSnapshotListener (global::Firebase.Firestore.MetadataChanges? a, global::Firebase.Firestore.IEventListener? b)
+		public unsafe virtual global::Firebase.Firestore.IListenerRegistration AddSnapshotListener (global::Firebase.Firestore.MetadataChanges? metadataChanges, global::Firebase.Firestore.IEventListener? listener)
 		{
 			// Key for the Java overload that takes MetadataChanges, then EventListener.
 			const string __id = "addSnapshotListener.(Lcom/google/firebase/firestore/MetadataChanges;Lcom/google/firebase/firestore/EventListener;)Lcom/google/firebase/firestore/ListenerRegistration;";
 			try {
 				// Two slots: the metadata option at index 0 and the listener at index 1.
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue (a);
-				__args [1] = new JniArgumentValue (b);
+				__args [0] = new JniArgumentValue (metadataChanges);
+				__args [1] = new JniArgumentValue (listener);
 				// Invoked virtually; a Java exception becomes a managed exception after the
 				// arguments have been passed.
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				return global::Java.Lang.Object.GetObject<global::Firebase.Firestore.IListenerRegistration> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 				// Both wrappers stay reachable until the JNI call has returned.
-				global::System.GC.KeepAlive (a);
-				global::System.GC.KeepAlive (b);
+				global::System.GC.KeepAlive (metadataChanges);
+				global::System.GC.KeepAlive (listener);
 			}
 		}
 
@@ -416,7 +416,7 @@ namespace Firebase.Firestore
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.firebase.firestore']/class[@name='Query']/method[@name='addSnapshotListener' and count(parameter)=2 and parameter[1][@type='java.util.concurrent.Executor'] and parameter[2][@type='com.google.firebase.firestore.EventListener']]"
 		[Register ("addSnapshotListener", "(Ljava/util/concurrent/Executor;Lcom/google/firebase/firestore/EventListener;)Lcom/google/firebase/firestore/ListenerRegistration;", "GetAddSnapshotListener_Ljava_util_concurrent_Executor_Lcom_google_firebase_firestore_EventListener_Handler")]
-		public unsafe virtual global::Firebase.Firestore.IListenerRegistration AddSnapshotListener (global::Java.Util.Concurrent.IExecutor? a, global::Firebase.Firestore.IEventListener? b)
+		public unsafe virtual global::Firebase.Firestore.IListenerRegistration AddSnapshotListener (global::Java.Util.Concurrent.IExecutor? executor, global::Firebase.Firestore.IEventListener? listener)
 		{
 			// Key for the overload whose first Java parameter is java.util.concurrent.Executor.
 			const string __id = "addSnapshotListener.(Ljava/util/concurrent/Executor;Lcom/google/firebase/firestore/EventListener;)Lcom/google/firebase/firestore/ListenerRegistration;";
@@ -425,14 +425,14 @@ namespace Firebase.Firestore
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				// An IExecutor implemented in managed code passes the reference of its Java peer,
 				// so the Java method receives a real Java Executor object.
-				__args [0] = new JniArgumentValue (a);
-				__args [1] = new JniArgumentValue (b);
+				__args [0] = new JniArgumentValue (executor);
+				__args [1] = new JniArgumentValue (listener);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				return global::Java.Lang.Object.GetObject<global::Firebase.Firestore.IListenerRegistration> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 				// Keeps the executor and listener wrappers alive until the Java call returns.
-				global::System.GC.KeepAlive (a);
-				global::System.GC.KeepAlive (b);
+				global::System.GC.KeepAlive (executor);
+				global::System.GC.KeepAlive (listener);
 			}
 		}
 
@@ -471,16 +471,16 @@ namespace Firebase.Firestore
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.firebase.firestore']/class[@name='Query']/method[@name='addSnapshotListener' and count(parameter)=3 and parameter[1][@type='java.util.concurrent.Executor'] and parameter[2][@type='com.google.firebase.firestore.MetadataChanges'] and parameter[3][@type='com.google.firebase.firestore.EventListener']]"
 		[Register ("addSnapshotListener", "(Ljava/util/concurrent/Executor;Lcom/google/firebase/firestore/MetadataChanges;Lcom/google/firebase/firestore/EventListener;)Lcom/google/firebase/firestore/ListenerRegistration;", "GetAddSnapshotListener_Ljava_util_concurrent_Executor_Lcom_google_firebase_firestore_MetadataChanges_Lcom_google_firebase_firestore_EventListener_Handler")]
-		public unsafe virtual global::Firebase.Firestore.IListenerRegistration AddSnapshotListener (global::Java.Util.Concurrent.IExecutor? a, global::Firebase.Firestore.MetadataChanges? b, global::Firebase.Firestore.IEventListener? c)
+		public unsafe virtual global::Firebase.Firestore.IListenerRegistration AddSnapshotListener (global::Java.Util.Concurrent.IExecutor? executor, global::Firebase.Firestore.MetadataChanges? metadataChanges, global::Firebase.Firestore.IEventListener? listener)
 		{
 			// Key for the Java overload that takes Executor, MetadataChanges and EventListener.
 			const string __id = "addSnapshotListener.(Ljava/util/concurrent/Executor;Lcom/google/firebase/firestore/MetadataChanges;Lcom/google/firebase/firestore/EventListener;)Lcom/google/firebase/firestore/ListenerRegistration;";
 			try {
 				// Three slots, filled in the order the descriptor lists its parameters.
 				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
-				__args [0] = new JniArgumentValue (a);
-				__args [1] = new JniArgumentValue (b);
-				__args [2] = new JniArgumentValue (c);
+				__args [0] = new JniArgumentValue (executor);
+				__args [1] = new JniArgumentValue (metadataChanges);
+				__args [2] = new JniArgumentValue (listener);
 				// Virtual invocation returning the registration's local reference. No argument
 				// reference needs freeing because all three are borrowed from their wrappers.
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
@@ -488,9 +488,9 @@ namespace Firebase.Firestore
 			} finally {
 				// Keeps all three wrappers alive until the call completes, whether it returns or
 				// throws.
-				global::System.GC.KeepAlive (a);
-				global::System.GC.KeepAlive (b);
-				global::System.GC.KeepAlive (c);
+				global::System.GC.KeepAlive (executor);
+				global::System.GC.KeepAlive (metadataChanges);
+				global::System.GC.KeepAlive (listener);
 			}
 		}
 
@@ -527,23 +527,23 @@ namespace Firebase.Firestore
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.firebase.firestore']/class[@name='Query']/method[@name='endAt' and count(parameter)=1 and parameter[1][@type='com.google.firebase.firestore.DocumentSnapshot']]"
 		[Register ("endAt", "(Lcom/google/firebase/firestore/DocumentSnapshot;)Lcom/google/firebase/firestore/Query;", "GetEndAt_Lcom_google_firebase_firestore_DocumentSnapshot_Handler")]
-		public unsafe virtual global::Firebase.Firestore.Query EndAt (global::Firebase.Firestore.DocumentSnapshot? a)
+		public unsafe virtual global::Firebase.Firestore.Query EndAt (global::Firebase.Firestore.DocumentSnapshot? snapshot)
 		{
 			// Key for the endAt overload that takes a DocumentSnapshot. The Object... overload
 			// below has the same Java name and differs only in its descriptor.
 			const string __id = "endAt.(Lcom/google/firebase/firestore/DocumentSnapshot;)Lcom/google/firebase/firestore/Query;";
 			try {
-				// Single slot with the snapshot's borrowed reference, or a null reference when a
+				// Single slot with the snapshot's borrowed reference, or a null reference when snapshot
 				// is null.
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (a);
+				__args [0] = new JniArgumentValue (snapshot);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				// The result is a separate wrapper around whatever Query object Java returns; this
 				// wrapper's own reference is left untouched.
 				return global::Java.Lang.Object.GetObject<global::Firebase.Firestore.Query> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 				// Keeps the snapshot wrapper alive until Java has finished with its reference.
-				global::System.GC.KeepAlive (a);
+				global::System.GC.KeepAlive (snapshot);
 			}
 		}
 
@@ -586,13 +586,13 @@ namespace Firebase.Firestore
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.firebase.firestore']/class[@name='Query']/method[@name='endAt' and count(parameter)=1 and parameter[1][@type='java.lang.Object...']]"
 		[Register ("endAt", "([Ljava/lang/Object;)Lcom/google/firebase/firestore/Query;", "GetEndAt_arrayLjava_lang_Object_Handler")]
-		public unsafe virtual global::Firebase.Firestore.Query EndAt (params global::Java.Lang.Object[]? a)
+		public unsafe virtual global::Firebase.Firestore.Query EndAt (params global::Java.Lang.Object[]? fieldValues)
 		{
 			// NewArray builds a new Java Object[] whose elements are the elements' Java
 			// references. A call with no values, EndAt(), passes an empty array and gives a
 			// length-0 Java array, while an explicit null gives a zero handle. With two values x
 			// and y, the Java array has length 2, with x at index 0 and y at index 1.
-			IntPtr native_a = global::Android.Runtime.JNIEnv.NewArray (a);
+			IntPtr native_fieldValues = global::Android.Runtime.JNIEnv.NewArray (fieldValues);
 			// The try starts after NewArray, so if building the array throws there is no reference
 			// to release.
 			try {
@@ -600,22 +600,22 @@ namespace Firebase.Firestore
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// Unlike the peer overloads, this slot carries a raw handle created here, which is
 				// why the finally block must delete it.
-				__args [0] = new JniArgumentValue (native_a);
+				__args [0] = new JniArgumentValue (native_fieldValues);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				return global::Java.Lang.Object.GetObject<global::Firebase.Firestore.Query> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
-				// The null test on a stands in for a test on native_a: when a is null, native_a is
+				// The null test on fieldValues stands in for a test on native_fieldValues: when fieldValues is null, native_fieldValues is
 				// a zero handle, so there is nothing to copy back or delete.
-				if (a != null) {
-					// Copies the Java array back into a so that any element Java replaced during
+				if (fieldValues != null) {
+					// Copies the Java array back into fieldValues so that any element Java replaced during
 					// the call shows up in the caller's array, then releases the local array
 					// reference created above.
-					global::Android.Runtime.JNIEnv.CopyArray (native_a, a);
-					global::Android.Runtime.JNIEnv.DeleteLocalRef (native_a);
+					global::Android.Runtime.JNIEnv.CopyArray (native_fieldValues, fieldValues);
+					global::Android.Runtime.JNIEnv.DeleteLocalRef (native_fieldValues);
 				}
 				// Keeps the caller's array, and with it each element wrapper, reachable until
 				// after the call and the copy-back.
-				global::System.GC.KeepAlive (a);
+				global::System.GC.KeepAlive (fieldValues);
 			}
 		}
 
@@ -652,7 +652,7 @@ namespace Firebase.Firestore
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.firebase.firestore']/class[@name='Query']/method[@name='endBefore' and count(parameter)=1 and parameter[1][@type='com.google.firebase.firestore.DocumentSnapshot']]"
 		[Register ("endBefore", "(Lcom/google/firebase/firestore/DocumentSnapshot;)Lcom/google/firebase/firestore/Query;", "GetEndBefore_Lcom_google_firebase_firestore_DocumentSnapshot_Handler")]
-		public unsafe virtual global::Firebase.Firestore.Query EndBefore (global::Firebase.Firestore.DocumentSnapshot? a)
+		public unsafe virtual global::Firebase.Firestore.Query EndBefore (global::Firebase.Firestore.DocumentSnapshot? snapshot)
 		{
 			// Key for endBefore with a DocumentSnapshot parameter; the return type in the
 			// descriptor is again Query.
@@ -660,14 +660,14 @@ namespace Firebase.Firestore
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// Borrowed snapshot reference; nothing is allocated that would need deleting.
-				__args [0] = new JniArgumentValue (a);
+				__args [0] = new JniArgumentValue (snapshot);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				// The call's Query result is taken over by a wrapper, which releases the local
 				// reference.
 				return global::Java.Lang.Object.GetObject<global::Firebase.Firestore.Query> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 				// Holds the snapshot wrapper until the Java call has returned.
-				global::System.GC.KeepAlive (a);
+				global::System.GC.KeepAlive (snapshot);
 			}
 		}
 
@@ -708,31 +708,31 @@ namespace Firebase.Firestore
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.firebase.firestore']/class[@name='Query']/method[@name='endBefore' and count(parameter)=1 and parameter[1][@type='java.lang.Object...']]"
 		[Register ("endBefore", "([Ljava/lang/Object;)Lcom/google/firebase/firestore/Query;", "GetEndBefore_arrayLjava_lang_Object_Handler")]
-		public unsafe virtual global::Firebase.Firestore.Query EndBefore (params global::Java.Lang.Object[]? a)
+		public unsafe virtual global::Firebase.Firestore.Query EndBefore (params global::Java.Lang.Object[]? fieldValues)
 		{
-			// Builds the Java Object[] from a: a zero handle for a null array, a length-0 array
+			// Builds the Java Object[] from fieldValues: a zero handle for a null array, a length-0 array
 			// for a call with no values, and one element per value otherwise.
-			IntPtr native_a = global::Android.Runtime.JNIEnv.NewArray (a);
+			IntPtr native_fieldValues = global::Android.Runtime.JNIEnv.NewArray (fieldValues);
 			// Started after the array exists, so a failed NewArray leaves nothing to release.
 			try {
 			const string __id = "endBefore.([Ljava/lang/Object;)Lcom/google/firebase/firestore/Query;";
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// The slot holds the newly created array handle, which this method owns until it
 				// is deleted below.
-				__args [0] = new JniArgumentValue (native_a);
+				__args [0] = new JniArgumentValue (native_fieldValues);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				return global::Java.Lang.Object.GetObject<global::Firebase.Firestore.Query> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
-				// Cleanup depends on a because native_a is a zero handle exactly when a is null.
-				if (a != null) {
-					// Copies Java's array back over a, then frees the local array reference.
+				// Cleanup depends on fieldValues because native_fieldValues is a zero handle exactly when fieldValues is null.
+				if (fieldValues != null) {
+					// Copies Java's array back over fieldValues, then frees the local array reference.
 					// Without the delete, each call would leave one more entry in the local
 					// reference table.
-					global::Android.Runtime.JNIEnv.CopyArray (native_a, a);
-					global::Android.Runtime.JNIEnv.DeleteLocalRef (native_a);
+					global::Android.Runtime.JNIEnv.CopyArray (native_fieldValues, fieldValues);
+					global::Android.Runtime.JNIEnv.DeleteLocalRef (native_fieldValues);
 				}
 				// Keeps the managed array and its element wrappers reachable through the call.
-				global::System.GC.KeepAlive (a);
+				global::System.GC.KeepAlive (fieldValues);
 			}
 		}
 
@@ -811,21 +811,21 @@ namespace Firebase.Firestore
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.firebase.firestore']/class[@name='Query']/method[@name='get' and count(parameter)=1 and parameter[1][@type='com.google.firebase.firestore.Source']]"
 		[Register ("get", "(Lcom/google/firebase/firestore/Source;)Lcom/google/android/gms/tasks/Task;", "GetGet_Lcom_google_firebase_firestore_Source_Handler")]
-		public unsafe virtual global::Android.Gms.Tasks.Task Get (global::Firebase.Firestore.Source? a)
+		public unsafe virtual global::Android.Gms.Tasks.Task Get (global::Firebase.Firestore.Source? source)
 		{
 			// Key for get with a Source parameter. It has the same Java name as the no-argument
 			// Get and is told apart by the descriptor.
 			const string __id = "get.(Lcom/google/firebase/firestore/Source;)Lcom/google/android/gms/tasks/Task;";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				// Borrowed reference to the Source value, or null when a is null.
-				__args [0] = new JniArgumentValue (a);
+				// Borrowed reference to the Source value, or null when source is null.
+				__args [0] = new JniArgumentValue (source);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				// Wraps the returned Task and releases the local reference.
 				return global::Java.Lang.Object.GetObject<global::Android.Gms.Tasks.Task> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 				// Keeps the Source wrapper alive until the call returns.
-				global::System.GC.KeepAlive (a);
+				global::System.GC.KeepAlive (source);
 			}
 		}
 
@@ -859,7 +859,7 @@ namespace Firebase.Firestore
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.firebase.firestore']/class[@name='Query']/method[@name='limit' and count(parameter)=1 and parameter[1][@type='long']]"
 		[Register ("limit", "(J)Lcom/google/firebase/firestore/Query;", "GetLimit_JHandler")]
-		public unsafe virtual global::Firebase.Firestore.Query Limit (long a)
+		public unsafe virtual global::Firebase.Firestore.Query Limit (long limit)
 		{
 			// Key for limit(J), where J is the JNI descriptor for a 64-bit long and matches the C#
 			// long parameter.
@@ -870,7 +870,7 @@ namespace Firebase.Firestore
 			// JniArgumentValue(long) carries the value unchanged: Limit(25) passes 25 as a jlong.
 			// The C# type already matches the 64-bit Java long, so no range check or narrowing
 			// happens here.
-			__args [0] = new JniArgumentValue (a);
+			__args [0] = new JniArgumentValue (limit);
 			var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 			// Takes over the returned local Query reference.
 			return global::Java.Lang.Object.GetObject<global::Firebase.Firestore.Query> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
@@ -904,14 +904,14 @@ namespace Firebase.Firestore
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.firebase.firestore']/class[@name='Query']/method[@name='limitToLast' and count(parameter)=1 and parameter[1][@type='long']]"
 		[Register ("limitToLast", "(J)Lcom/google/firebase/firestore/Query;", "GetLimitToLast_JHandler")]
-		public unsafe virtual global::Firebase.Firestore.Query LimitToLast (long a)
+		public unsafe virtual global::Firebase.Firestore.Query LimitToLast (long limit)
 		{
 			// Key for limitToLast(J); only the method name differs from Limit's key.
 			const string __id = "limitToLast.(J)Lcom/google/firebase/firestore/Query;";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			// LimitToLast(3) passes 3 as a jlong, and this wrapper sends the value unchanged
 			// whatever Java then does with it.
-			__args [0] = new JniArgumentValue (a);
+			__args [0] = new JniArgumentValue (limit);
 			var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 			// Takes over the returned Query reference.
 			return global::Java.Lang.Object.GetObject<global::Firebase.Firestore.Query> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
@@ -949,7 +949,7 @@ namespace Firebase.Firestore
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.firebase.firestore']/class[@name='Query']/method[@name='orderBy' and count(parameter)=1 and parameter[1][@type='com.google.firebase.firestore.FieldPath']]"
 		[Register ("orderBy", "(Lcom/google/firebase/firestore/FieldPath;)Lcom/google/firebase/firestore/Query;", "GetOrderBy_Lcom_google_firebase_firestore_FieldPath_Handler")]
-		public unsafe virtual global::Firebase.Firestore.Query OrderBy (global::Firebase.Firestore.FieldPath? a)
+		public unsafe virtual global::Firebase.Firestore.Query OrderBy (global::Firebase.Firestore.FieldPath? fieldPath)
 		{
 			// Key for orderBy with only a FieldPath. No Direction is passed here, so the direction
 			// is whatever the Java one-argument method uses.
@@ -957,13 +957,13 @@ namespace Firebase.Firestore
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// FieldPath is a bound Java object, so its existing reference is passed directly.
-				__args [0] = new JniArgumentValue (a);
+				__args [0] = new JniArgumentValue (fieldPath);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				// Takes over the returned Query reference.
 				return global::Java.Lang.Object.GetObject<global::Firebase.Firestore.Query> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 				// Keeps the field path wrapper alive until Java returns.
-				global::System.GC.KeepAlive (a);
+				global::System.GC.KeepAlive (fieldPath);
 			}
 		}
 
@@ -1001,7 +1001,7 @@ namespace Firebase.Firestore
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.firebase.firestore']/class[@name='Query']/method[@name='orderBy' and count(parameter)=2 and parameter[1][@type='com.google.firebase.firestore.FieldPath'] and parameter[2][@type='com.google.firebase.firestore.Query.Direction']]"
 		[Register ("orderBy", "(Lcom/google/firebase/firestore/FieldPath;Lcom/google/firebase/firestore/Query$Direction;)Lcom/google/firebase/firestore/Query;", "GetOrderBy_Lcom_google_firebase_firestore_FieldPath_Lcom_google_firebase_firestore_Query_Direction_Handler")]
-		public unsafe virtual global::Firebase.Firestore.Query OrderBy (global::Firebase.Firestore.FieldPath? a, global::Firebase.Firestore.Query.Direction? b)
+		public unsafe virtual global::Firebase.Firestore.Query OrderBy (global::Firebase.Firestore.FieldPath? fieldPath, global::Firebase.Firestore.Query.Direction? direction)
 		{
 			// Key for orderBy(FieldPath, Direction). Nested classes appear in descriptors with a $
 			// separator, as in Query$Direction.
@@ -1010,14 +1010,14 @@ namespace Firebase.Firestore
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				// Field path at index 0 and direction at index 1, as in the descriptor; the
 				// direction is normally Query.Direction.Ascending or Descending.
-				__args [0] = new JniArgumentValue (a);
-				__args [1] = new JniArgumentValue (b);
+				__args [0] = new JniArgumentValue (fieldPath);
+				__args [1] = new JniArgumentValue (direction);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				return global::Java.Lang.Object.GetObject<global::Firebase.Firestore.Query> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 				// Keeps both wrappers alive through the call.
-				global::System.GC.KeepAlive (a);
-				global::System.GC.KeepAlive (b);
+				global::System.GC.KeepAlive (fieldPath);
+				global::System.GC.KeepAlive (direction);
 			}
 		}
 
@@ -1052,27 +1052,27 @@ namespace Firebase.Firestore
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.firebase.firestore']/class[@name='Query']/method[@name='orderBy' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 		[Register ("orderBy", "(Ljava/lang/String;)Lcom/google/firebase/firestore/Query;", "GetOrderBy_Ljava_lang_String_Handler")]
-		public unsafe virtual global::Firebase.Firestore.Query OrderBy (string? a)
+		public unsafe virtual global::Firebase.Firestore.Query OrderBy (string? field)
 		{
-			// NewString copies a into a new Java string and returns its local reference, or a zero
-			// handle when a is null. It runs before the try, so a failed conversion leaves nothing
+			// NewString copies field into a new Java string and returns its local reference, or a zero
+			// handle when field is null. It runs before the try, so a failed conversion leaves nothing
 			// to delete. For OrderBy("age"), the Java method receives a java.lang.String with the
 			// same characters.
-			IntPtr native_a = global::Android.Runtime.JNIEnv.NewString (a);
+			IntPtr native_field = global::Android.Runtime.JNIEnv.NewString (field);
 			// Key for orderBy(String).
 			const string __id = "orderBy.(Ljava/lang/String;)Lcom/google/firebase/firestore/Query;";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// The slot holds the raw string handle created above, which this method owns.
-				__args [0] = new JniArgumentValue (native_a);
+				__args [0] = new JniArgumentValue (native_field);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				return global::Java.Lang.Object.GetObject<global::Firebase.Firestore.Query> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 				// Deletes this method's local string reference whether the call returned or threw.
 				// Deleting drops only this handle: if the Java query kept the string, Java still
-				// holds its own reference to it. a needs no KeepAlive because its characters were
+				// holds its own reference to it. field needs no KeepAlive because its characters were
 				// already copied.
-				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_a);
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_field);
 			}
 		}
 
@@ -1109,27 +1109,27 @@ namespace Firebase.Firestore
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.firebase.firestore']/class[@name='Query']/method[@name='orderBy' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='com.google.firebase.firestore.Query.Direction']]"
 		[Register ("orderBy", "(Ljava/lang/String;Lcom/google/firebase/firestore/Query$Direction;)Lcom/google/firebase/firestore/Query;", "GetOrderBy_Ljava_lang_String_Lcom_google_firebase_firestore_Query_Direction_Handler")]
-		public unsafe virtual global::Firebase.Firestore.Query OrderBy (string? a, global::Firebase.Firestore.Query.Direction? b)
+		public unsafe virtual global::Firebase.Firestore.Query OrderBy (string? field, global::Firebase.Firestore.Query.Direction? direction)
 		{
-			// The Java string is built from a before the try, so the finally block only deletes a
+			// The Java string is built from field before the try, so the finally block only deletes a
 			// handle that exists.
-			IntPtr native_a = global::Android.Runtime.JNIEnv.NewString (a);
+			IntPtr native_field = global::Android.Runtime.JNIEnv.NewString (field);
 			// Key for orderBy(String, Direction), with the nested enum written as Query$Direction.
 			const string __id = "orderBy.(Ljava/lang/String;Lcom/google/firebase/firestore/Query$Direction;)Lcom/google/firebase/firestore/Query;";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				// Index 0 is the new string handle and index 1 is the direction's borrowed
 				// reference.
-				__args [0] = new JniArgumentValue (native_a);
-				__args [1] = new JniArgumentValue (b);
+				__args [0] = new JniArgumentValue (native_field);
+				__args [1] = new JniArgumentValue (direction);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				return global::Java.Lang.Object.GetObject<global::Firebase.Firestore.Query> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 				// The string reference is the only one this method created, so it is the only one
-				// deleted. b is not deleted but kept alive, because its reference belongs to its
+				// deleted. direction is not deleted but kept alive, because its reference belongs to its
 				// wrapper.
-				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_a);
-				global::System.GC.KeepAlive (b);
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_field);
+				global::System.GC.KeepAlive (direction);
 			}
 		}
 
@@ -1164,20 +1164,20 @@ namespace Firebase.Firestore
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.firebase.firestore']/class[@name='Query']/method[@name='startAfter' and count(parameter)=1 and parameter[1][@type='com.google.firebase.firestore.DocumentSnapshot']]"
 		[Register ("startAfter", "(Lcom/google/firebase/firestore/DocumentSnapshot;)Lcom/google/firebase/firestore/Query;", "GetStartAfter_Lcom_google_firebase_firestore_DocumentSnapshot_Handler")]
-		public unsafe virtual global::Firebase.Firestore.Query StartAfter (global::Firebase.Firestore.DocumentSnapshot? a)
+		public unsafe virtual global::Firebase.Firestore.Query StartAfter (global::Firebase.Firestore.DocumentSnapshot? snapshot)
 		{
 			// Key for startAfter with a DocumentSnapshot parameter.
 			const string __id = "startAfter.(Lcom/google/firebase/firestore/DocumentSnapshot;)Lcom/google/firebase/firestore/Query;";
 			try {
 				// One slot holding the snapshot's existing reference.
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (a);
+				__args [0] = new JniArgumentValue (snapshot);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				// Takes over the returned local Query reference.
 				return global::Java.Lang.Object.GetObject<global::Firebase.Firestore.Query> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 				// Keeps the snapshot wrapper alive until the call returns.
-				global::System.GC.KeepAlive (a);
+				global::System.GC.KeepAlive (snapshot);
 			}
 		}
 
@@ -1216,30 +1216,30 @@ namespace Firebase.Firestore
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.firebase.firestore']/class[@name='Query']/method[@name='startAfter' and count(parameter)=1 and parameter[1][@type='java.lang.Object...']]"
 		[Register ("startAfter", "([Ljava/lang/Object;)Lcom/google/firebase/firestore/Query;", "GetStartAfter_arrayLjava_lang_Object_Handler")]
-		public unsafe virtual global::Firebase.Firestore.Query StartAfter (params global::Java.Lang.Object[]? a)
+		public unsafe virtual global::Firebase.Firestore.Query StartAfter (params global::Java.Lang.Object[]? fieldValues)
 		{
-			// Builds a Java Object[] from a: StartAfter(v) with one value gives a length-1 Java
+			// Builds a Java Object[] from fieldValues: StartAfter(v) with one value gives a length-1 Java
 			// array holding v's reference.
-			IntPtr native_a = global::Android.Runtime.JNIEnv.NewArray (a);
+			IntPtr native_fieldValues = global::Android.Runtime.JNIEnv.NewArray (fieldValues);
 			// The try begins only after the array exists.
 			try {
 			const string __id = "startAfter.([Ljava/lang/Object;)Lcom/google/firebase/firestore/Query;";
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// Raw handle to the new array, released in the finally block.
-				__args [0] = new JniArgumentValue (native_a);
+				__args [0] = new JniArgumentValue (native_fieldValues);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				return global::Java.Lang.Object.GetObject<global::Firebase.Firestore.Query> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
-				// Skipped for a null a, whose native_a is a zero handle.
-				if (a != null) {
+				// Skipped for a null fieldValues, whose native_fieldValues is a zero handle.
+				if (fieldValues != null) {
 					// Copy back first, then delete, because the copy needs the array handle to
 					// still be valid.
-					global::Android.Runtime.JNIEnv.CopyArray (native_a, a);
-					global::Android.Runtime.JNIEnv.DeleteLocalRef (native_a);
+					global::Android.Runtime.JNIEnv.CopyArray (native_fieldValues, fieldValues);
+					global::Android.Runtime.JNIEnv.DeleteLocalRef (native_fieldValues);
 				}
-				// Keeps a and its element wrappers reachable until the call and the copy-back are
+				// Keeps fieldValues and its element wrappers reachable until the call and the copy-back are
 				// done.
-				global::System.GC.KeepAlive (a);
+				global::System.GC.KeepAlive (fieldValues);
 			}
 		}
 
@@ -1273,20 +1273,20 @@ namespace Firebase.Firestore
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.firebase.firestore']/class[@name='Query']/method[@name='startAt' and count(parameter)=1 and parameter[1][@type='com.google.firebase.firestore.DocumentSnapshot']]"
 		[Register ("startAt", "(Lcom/google/firebase/firestore/DocumentSnapshot;)Lcom/google/firebase/firestore/Query;", "GetStartAt_Lcom_google_firebase_firestore_DocumentSnapshot_Handler")]
-		public unsafe virtual global::Firebase.Firestore.Query StartAt (global::Firebase.Firestore.DocumentSnapshot? a)
+		public unsafe virtual global::Firebase.Firestore.Query StartAt (global::Firebase.Firestore.DocumentSnapshot? snapshot)
 		{
 			// Key for startAt with a DocumentSnapshot.
 			const string __id = "startAt.(Lcom/google/firebase/firestore/DocumentSnapshot;)Lcom/google/firebase/firestore/Query;";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// Borrowed snapshot reference; a null snapshot goes to Java as null.
-				__args [0] = new JniArgumentValue (a);
+				__args [0] = new JniArgumentValue (snapshot);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				// The new Query wrapper owns the returned reference.
 				return global::Java.Lang.Object.GetObject<global::Firebase.Firestore.Query> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 				// Keeps the snapshot wrapper alive until Java has returned.
-				global::System.GC.KeepAlive (a);
+				global::System.GC.KeepAlive (snapshot);
 			}
 		}
 
@@ -1324,31 +1324,31 @@ namespace Firebase.Firestore
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.firebase.firestore']/class[@name='Query']/method[@name='startAt' and count(parameter)=1 and parameter[1][@type='java.lang.Object...']]"
 		[Register ("startAt", "([Ljava/lang/Object;)Lcom/google/firebase/firestore/Query;", "GetStartAt_arrayLjava_lang_Object_Handler")]
-		public unsafe virtual global::Firebase.Firestore.Query StartAt (params global::Java.Lang.Object[]? a)
+		public unsafe virtual global::Firebase.Firestore.Query StartAt (params global::Java.Lang.Object[]? fieldValues)
 		{
 			// Calling StartAt() with no values yields an empty managed array and a length-0 Java
 			// array, not a zero handle, so the cleanup below still runs; only an explicit null
 			// skips it.
-			IntPtr native_a = global::Android.Runtime.JNIEnv.NewArray (a);
-			// The array already exists here, so the finally block can rely on native_a being valid
-			// whenever a is non-null.
+			IntPtr native_fieldValues = global::Android.Runtime.JNIEnv.NewArray (fieldValues);
+			// The array already exists here, so the finally block can rely on native_fieldValues being valid
+			// whenever fieldValues is non-null.
 			try {
 			const string __id = "startAt.([Ljava/lang/Object;)Lcom/google/firebase/firestore/Query;";
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// The slot holds the array handle created by NewArray.
-				__args [0] = new JniArgumentValue (native_a);
+				__args [0] = new JniArgumentValue (native_fieldValues);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				return global::Java.Lang.Object.GetObject<global::Firebase.Firestore.Query> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 				// Cleanup runs only when an array exists.
-				if (a != null) {
-					// Copies Java's view of the array back into a, then frees the local array
+				if (fieldValues != null) {
+					// Copies Java's view of the array back into fieldValues, then frees the local array
 					// reference.
-					global::Android.Runtime.JNIEnv.CopyArray (native_a, a);
-					global::Android.Runtime.JNIEnv.DeleteLocalRef (native_a);
+					global::Android.Runtime.JNIEnv.CopyArray (native_fieldValues, fieldValues);
+					global::Android.Runtime.JNIEnv.DeleteLocalRef (native_fieldValues);
 				}
-				// Keeps a reachable until after the copy-back.
-				global::System.GC.KeepAlive (a);
+				// Keeps fieldValues reachable until after the copy-back.
+				global::System.GC.KeepAlive (fieldValues);
 			}
 		}
 
@@ -1384,24 +1384,24 @@ namespace Firebase.Firestore
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.firebase.firestore']/class[@name='Query']/method[@name='whereArrayContains' and count(parameter)=2 and parameter[1][@type='com.google.firebase.firestore.FieldPath'] and parameter[2][@type='java.lang.Object']]"
 		[Register ("whereArrayContains", "(Lcom/google/firebase/firestore/FieldPath;Ljava/lang/Object;)Lcom/google/firebase/firestore/Query;", "GetWhereArrayContains_Lcom_google_firebase_firestore_FieldPath_Ljava_lang_Object_Handler")]
-		public unsafe virtual global::Firebase.Firestore.Query WhereArrayContains (global::Firebase.Firestore.FieldPath? a, global::Java.Lang.Object? b)
+		public unsafe virtual global::Firebase.Firestore.Query WhereArrayContains (global::Firebase.Firestore.FieldPath? fieldPath, global::Java.Lang.Object? value)
 		{
 			// Key for whereArrayContains with a FieldPath and an Object.
 			const string __id = "whereArrayContains.(Lcom/google/firebase/firestore/FieldPath;Ljava/lang/Object;)Lcom/google/firebase/firestore/Query;";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-				// Field path in slot 0 and value in slot 1. b's type is Java.Lang.Object, so a
+				// Field path in slot 0 and value in slot 1. value's type is Java.Lang.Object, so a
 				// plain .NET value must first be turned into a Java object wrapper before this
 				// call.
-				__args [0] = new JniArgumentValue (a);
-				__args [1] = new JniArgumentValue (b);
+				__args [0] = new JniArgumentValue (fieldPath);
+				__args [1] = new JniArgumentValue (value);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				// Takes over the returned local Query reference.
 				return global::Java.Lang.Object.GetObject<global::Firebase.Firestore.Query> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 				// Both wrappers stay alive until the Java call returns.
-				global::System.GC.KeepAlive (a);
-				global::System.GC.KeepAlive (b);
+				global::System.GC.KeepAlive (fieldPath);
+				global::System.GC.KeepAlive (value);
 			}
 		}
 
@@ -1436,26 +1436,26 @@ namespace Firebase.Firestore
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.firebase.firestore']/class[@name='Query']/method[@name='whereArrayContains' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.Object']]"
 		[Register ("whereArrayContains", "(Ljava/lang/String;Ljava/lang/Object;)Lcom/google/firebase/firestore/Query;", "GetWhereArrayContains_Ljava_lang_String_Ljava_lang_Object_Handler")]
-		public unsafe virtual global::Firebase.Firestore.Query WhereArrayContains (string? a, global::Java.Lang.Object? b)
+		public unsafe virtual global::Firebase.Firestore.Query WhereArrayContains (string? field, global::Java.Lang.Object? value)
 		{
 			// Java string for the field name, created before the try; a null name gives a zero
 			// handle.
-			IntPtr native_a = global::Android.Runtime.JNIEnv.NewString (a);
+			IntPtr native_field = global::Android.Runtime.JNIEnv.NewString (field);
 			// Key for whereArrayContains(String, Object).
 			const string __id = "whereArrayContains.(Ljava/lang/String;Ljava/lang/Object;)Lcom/google/firebase/firestore/Query;";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				// Slot 0 holds the string handle owned here, and slot 1 holds the value's borrowed
 				// reference.
-				__args [0] = new JniArgumentValue (native_a);
-				__args [1] = new JniArgumentValue (b);
+				__args [0] = new JniArgumentValue (native_field);
+				__args [1] = new JniArgumentValue (value);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				return global::Java.Lang.Object.GetObject<global::Firebase.Firestore.Query> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
-				// Only native_a was created here, so only it is deleted. b's reference belongs to
+				// Only native_field was created here, so only it is deleted. value's reference belongs to
 				// its wrapper and is kept alive instead.
-				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_a);
-				global::System.GC.KeepAlive (b);
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_field);
+				global::System.GC.KeepAlive (value);
 			}
 		}
 
@@ -1492,28 +1492,28 @@ namespace Firebase.Firestore
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.firebase.firestore']/class[@name='Query']/method[@name='whereArrayContainsAny' and count(parameter)=2 and parameter[1][@type='com.google.firebase.firestore.FieldPath'] and parameter[2][@type='java.util.List']]"
 		[Register ("whereArrayContainsAny", "(Lcom/google/firebase/firestore/FieldPath;Ljava/util/List;)Lcom/google/firebase/firestore/Query;", "GetWhereArrayContainsAny_Lcom_google_firebase_firestore_FieldPath_Ljava_util_List_Handler")]
-		public unsafe virtual global::Firebase.Firestore.Query WhereArrayContainsAny (global::Firebase.Firestore.FieldPath? a, global::System.Collections.Generic.IList<global::Java.Lang.Object>? b)
+		public unsafe virtual global::Firebase.Firestore.Query WhereArrayContainsAny (global::Firebase.Firestore.FieldPath? fieldPath, global::System.Collections.Generic.IList<global::Java.Lang.Object>? values)
 		{
-			// Marshals b into a local java.util.List reference, or a zero handle when b is null. A
+			// Marshals values into a local java.util.List reference, or a zero handle when values is null. A
 			// JavaList contributes a new reference to its own Java list, while any other IList is
 			// copied into a new Java list first, so changes made to it after this call don't reach
 			// Java. It is created before the try, so a failure here needs no cleanup.
-			IntPtr native_b = global::Android.Runtime.JavaList<global::Java.Lang.Object>.ToLocalJniHandle (b);
+			IntPtr native_values = global::Android.Runtime.JavaList<global::Java.Lang.Object>.ToLocalJniHandle (values);
 			// Key for whereArrayContainsAny(FieldPath, List).
 			const string __id = "whereArrayContainsAny.(Lcom/google/firebase/firestore/FieldPath;Ljava/util/List;)Lcom/google/firebase/firestore/Query;";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue (a);
+				__args [0] = new JniArgumentValue (fieldPath);
 				// Slot 1 holds the list handle created above, not a borrowed reference.
-				__args [1] = new JniArgumentValue (native_b);
+				__args [1] = new JniArgumentValue (native_values);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				return global::Java.Lang.Object.GetObject<global::Firebase.Firestore.Query> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 				// Releases the list reference this method created; the field path's reference is
 				// borrowed, so it is only kept alive.
-				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_b);
-				global::System.GC.KeepAlive (a);
-				global::System.GC.KeepAlive (b);
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_values);
+				global::System.GC.KeepAlive (fieldPath);
+				global::System.GC.KeepAlive (values);
 			}
 		}
 
@@ -1548,28 +1548,28 @@ namespace Firebase.Firestore
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.firebase.firestore']/class[@name='Query']/method[@name='whereArrayContainsAny' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.util.List']]"
 		[Register ("whereArrayContainsAny", "(Ljava/lang/String;Ljava/util/List;)Lcom/google/firebase/firestore/Query;", "GetWhereArrayContainsAny_Ljava_lang_String_Ljava_util_List_Handler")]
-		public unsafe virtual global::Firebase.Firestore.Query WhereArrayContainsAny (string? a, global::System.Collections.Generic.IList<global::Java.Lang.Object>? b)
+		public unsafe virtual global::Firebase.Firestore.Query WhereArrayContainsAny (string? field, global::System.Collections.Generic.IList<global::Java.Lang.Object>? values)
 		{
 			// Two local references are made before the try: the field-name string and the list.
-			IntPtr native_a = global::Android.Runtime.JNIEnv.NewString (a);
-			IntPtr native_b = global::Android.Runtime.JavaList<global::Java.Lang.Object>.ToLocalJniHandle (b);
+			IntPtr native_field = global::Android.Runtime.JNIEnv.NewString (field);
+			IntPtr native_values = global::Android.Runtime.JavaList<global::Java.Lang.Object>.ToLocalJniHandle (values);
 			const string __id = "whereArrayContainsAny.(Ljava/lang/String;Ljava/util/List;)Lcom/google/firebase/firestore/Query;";
 			try {
 				// Two slots, both holding handles this method owns.
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				// The string handle is at index 0, matching the String parameter first in the
 				// descriptor.
-				__args [0] = new JniArgumentValue (native_a);
-				__args [1] = new JniArgumentValue (native_b);
+				__args [0] = new JniArgumentValue (native_field);
+				__args [1] = new JniArgumentValue (native_values);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				return global::Java.Lang.Object.GetObject<global::Firebase.Firestore.Query> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 				// Deletes both temporary references whether Java returned or threw.
-				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_a);
-				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_b);
-				// Only b needs KeepAlive; a is a .NET string whose contents were already copied
-				// into native_a.
-				global::System.GC.KeepAlive (b);
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_field);
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_values);
+				// Only values needs KeepAlive; field is a .NET string whose contents were already copied
+				// into native_field.
+				global::System.GC.KeepAlive (values);
 			}
 		}
 
@@ -1604,23 +1604,23 @@ namespace Firebase.Firestore
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.firebase.firestore']/class[@name='Query']/method[@name='whereEqualTo' and count(parameter)=2 and parameter[1][@type='com.google.firebase.firestore.FieldPath'] and parameter[2][@type='java.lang.Object']]"
 		[Register ("whereEqualTo", "(Lcom/google/firebase/firestore/FieldPath;Ljava/lang/Object;)Lcom/google/firebase/firestore/Query;", "GetWhereEqualTo_Lcom_google_firebase_firestore_FieldPath_Ljava_lang_Object_Handler")]
-		public unsafe virtual global::Firebase.Firestore.Query WhereEqualTo (global::Firebase.Firestore.FieldPath? a, global::Java.Lang.Object? b)
+		public unsafe virtual global::Firebase.Firestore.Query WhereEqualTo (global::Firebase.Firestore.FieldPath? fieldPath, global::Java.Lang.Object? value)
 		{
 			// Key for whereEqualTo with a FieldPath and an Object value.
 			const string __id = "whereEqualTo.(Lcom/google/firebase/firestore/FieldPath;Ljava/lang/Object;)Lcom/google/firebase/firestore/Query;";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-				// Both slots hold references borrowed from their wrappers. A null b is passed as a
+				// Both slots hold references borrowed from their wrappers. A null value is passed as a
 				// null reference, so WhereEqualTo(path, null) reaches Java with a real null value.
-				__args [0] = new JniArgumentValue (a);
-				__args [1] = new JniArgumentValue (b);
+				__args [0] = new JniArgumentValue (fieldPath);
+				__args [1] = new JniArgumentValue (value);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				// Takes over the returned Query reference.
 				return global::Java.Lang.Object.GetObject<global::Firebase.Firestore.Query> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 				// Both wrappers stay reachable until the call returns, even when it throws.
-				global::System.GC.KeepAlive (a);
-				global::System.GC.KeepAlive (b);
+				global::System.GC.KeepAlive (fieldPath);
+				global::System.GC.KeepAlive (value);
 			}
 		}
 
@@ -1655,24 +1655,24 @@ namespace Firebase.Firestore
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.firebase.firestore']/class[@name='Query']/method[@name='whereEqualTo' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.Object']]"
 		[Register ("whereEqualTo", "(Ljava/lang/String;Ljava/lang/Object;)Lcom/google/firebase/firestore/Query;", "GetWhereEqualTo_Ljava_lang_String_Ljava_lang_Object_Handler")]
-		public unsafe virtual global::Firebase.Firestore.Query WhereEqualTo (string? a, global::Java.Lang.Object? b)
+		public unsafe virtual global::Firebase.Firestore.Query WhereEqualTo (string? field, global::Java.Lang.Object? value)
 		{
 			// New Java string for the field name. It must exist before the try so the finally
 			// block only deletes a handle that was actually created.
-			IntPtr native_a = global::Android.Runtime.JNIEnv.NewString (a);
+			IntPtr native_field = global::Android.Runtime.JNIEnv.NewString (field);
 			// Key for whereEqualTo(String, Object).
 			const string __id = "whereEqualTo.(Ljava/lang/String;Ljava/lang/Object;)Lcom/google/firebase/firestore/Query;";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				// The string handle created above is passed in slot 0.
-				__args [0] = new JniArgumentValue (native_a);
-				__args [1] = new JniArgumentValue (b);
+				__args [0] = new JniArgumentValue (native_field);
+				__args [1] = new JniArgumentValue (value);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				return global::Java.Lang.Object.GetObject<global::Firebase.Firestore.Query> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 				// Frees the field-name string; the value wrapper is kept alive until this point.
-				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_a);
-				global::System.GC.KeepAlive (b);
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_field);
+				global::System.GC.KeepAlive (value);
 			}
 		}
 
@@ -1708,7 +1708,7 @@ namespace Firebase.Firestore
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.firebase.firestore']/class[@name='Query']/method[@name='whereGreaterThan' and count(parameter)=2 and parameter[1][@type='com.google.firebase.firestore.FieldPath'] and parameter[2][@type='java.lang.Object']]"
 		[Register ("whereGreaterThan", "(Lcom/google/firebase/firestore/FieldPath;Ljava/lang/Object;)Lcom/google/firebase/firestore/Query;", "GetWhereGreaterThan_Lcom_google_firebase_firestore_FieldPath_Ljava_lang_Object_Handler")]
-		public unsafe virtual global::Firebase.Firestore.Query WhereGreaterThan (global::Firebase.Firestore.FieldPath? a, global::Java.Lang.Object? b)
+		public unsafe virtual global::Firebase.Firestore.Query WhereGreaterThan (global::Firebase.Firestore.FieldPath? fieldPath, global::Java.Lang.Object? value)
 		{
 			// Key for whereGreaterThan with a FieldPath.
 			const string __id = "whereGreaterThan.(Lcom/google/firebase/firestore/FieldPath;Ljava/lang/Object;)Lcom/google/firebase/firestore/Query;";
@@ -1716,15 +1716,15 @@ namespace Firebase.Firestore
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				// Field path then value, in descriptor order; swapping them would pass a value
 				// where Java expects a FieldPath.
-				__args [0] = new JniArgumentValue (a);
-				__args [1] = new JniArgumentValue (b);
+				__args [0] = new JniArgumentValue (fieldPath);
+				__args [1] = new JniArgumentValue (value);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				// Takes over the returned local reference.
 				return global::Java.Lang.Object.GetObject<global::Firebase.Firestore.Query> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 				// Keeps both wrappers alive through the call.
-				global::System.GC.KeepAlive (a);
-				global::System.GC.KeepAlive (b);
+				global::System.GC.KeepAlive (fieldPath);
+				global::System.GC.KeepAlive (value);
 			}
 		}
 
@@ -1759,24 +1759,24 @@ namespace Firebase.Firestore
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.firebase.firestore']/class[@name='Query']/method[@name='whereGreaterThan' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.Object']]"
 		[Register ("whereGreaterThan", "(Ljava/lang/String;Ljava/lang/Object;)Lcom/google/firebase/firestore/Query;", "GetWhereGreaterThan_Ljava_lang_String_Ljava_lang_Object_Handler")]
-		public unsafe virtual global::Firebase.Firestore.Query WhereGreaterThan (string? a, global::Java.Lang.Object? b)
+		public unsafe virtual global::Firebase.Firestore.Query WhereGreaterThan (string? field, global::Java.Lang.Object? value)
 		{
 			// Field name copied into a Java string: WhereGreaterThan("score", v) creates one
 			// java.lang.String that lives until the finally block.
-			IntPtr native_a = global::Android.Runtime.JNIEnv.NewString (a);
+			IntPtr native_field = global::Android.Runtime.JNIEnv.NewString (field);
 			// Key for whereGreaterThan(String, Object).
 			const string __id = "whereGreaterThan.(Ljava/lang/String;Ljava/lang/Object;)Lcom/google/firebase/firestore/Query;";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				// Slot 0 holds the owned string handle.
-				__args [0] = new JniArgumentValue (native_a);
-				__args [1] = new JniArgumentValue (b);
+				__args [0] = new JniArgumentValue (native_field);
+				__args [1] = new JniArgumentValue (value);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				return global::Java.Lang.Object.GetObject<global::Firebase.Firestore.Query> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
-				// Deletes the string reference and keeps b alive until here.
-				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_a);
-				global::System.GC.KeepAlive (b);
+				// Deletes the string reference and keeps value alive until here.
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_field);
+				global::System.GC.KeepAlive (value);
 			}
 		}
 
@@ -1811,22 +1811,22 @@ namespace Firebase.Firestore
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.firebase.firestore']/class[@name='Query']/method[@name='whereGreaterThanOrEqualTo' and count(parameter)=2 and parameter[1][@type='com.google.firebase.firestore.FieldPath'] and parameter[2][@type='java.lang.Object']]"
 		[Register ("whereGreaterThanOrEqualTo", "(Lcom/google/firebase/firestore/FieldPath;Ljava/lang/Object;)Lcom/google/firebase/firestore/Query;", "GetWhereGreaterThanOrEqualTo_Lcom_google_firebase_firestore_FieldPath_Ljava_lang_Object_Handler")]
-		public unsafe virtual global::Firebase.Firestore.Query WhereGreaterThanOrEqualTo (global::Firebase.Firestore.FieldPath? a, global::Java.Lang.Object? b)
+		public unsafe virtual global::Firebase.Firestore.Query WhereGreaterThanOrEqualTo (global::Firebase.Firestore.FieldPath? fieldPath, global::Java.Lang.Object? value)
 		{
 			// Key for whereGreaterThanOrEqualTo with a FieldPath.
 			const string __id = "whereGreaterThanOrEqualTo.(Lcom/google/firebase/firestore/FieldPath;Ljava/lang/Object;)Lcom/google/firebase/firestore/Query;";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				// Both slots hold borrowed references, so no reference is created here.
-				__args [0] = new JniArgumentValue (a);
-				__args [1] = new JniArgumentValue (b);
+				__args [0] = new JniArgumentValue (fieldPath);
+				__args [1] = new JniArgumentValue (value);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				// Wraps the returned Query and releases its local reference.
 				return global::Java.Lang.Object.GetObject<global::Firebase.Firestore.Query> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 				// Keeps the field path and value wrappers alive until Java returns.
-				global::System.GC.KeepAlive (a);
-				global::System.GC.KeepAlive (b);
+				global::System.GC.KeepAlive (fieldPath);
+				global::System.GC.KeepAlive (value);
 			}
 		}
 
@@ -1860,22 +1860,22 @@ namespace Firebase.Firestore
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.firebase.firestore']/class[@name='Query']/method[@name='whereGreaterThanOrEqualTo' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.Object']]"
 		[Register ("whereGreaterThanOrEqualTo", "(Ljava/lang/String;Ljava/lang/Object;)Lcom/google/firebase/firestore/Query;", "GetWhereGreaterThanOrEqualTo_Ljava_lang_String_Ljava_lang_Object_Handler")]
-		public unsafe virtual global::Firebase.Firestore.Query WhereGreaterThanOrEqualTo (string? a, global::Java.Lang.Object? b)
+		public unsafe virtual global::Firebase.Firestore.Query WhereGreaterThanOrEqualTo (string? field, global::Java.Lang.Object? value)
 		{
 			// Field-name string created before the try; null gives a zero handle.
-			IntPtr native_a = global::Android.Runtime.JNIEnv.NewString (a);
+			IntPtr native_field = global::Android.Runtime.JNIEnv.NewString (field);
 			// Key for whereGreaterThanOrEqualTo(String, Object).
 			const string __id = "whereGreaterThanOrEqualTo.(Ljava/lang/String;Ljava/lang/Object;)Lcom/google/firebase/firestore/Query;";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue (native_a);
-				__args [1] = new JniArgumentValue (b);
+				__args [0] = new JniArgumentValue (native_field);
+				__args [1] = new JniArgumentValue (value);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				return global::Java.Lang.Object.GetObject<global::Firebase.Firestore.Query> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 				// The only reference created here is the string, so it is the only one deleted.
-				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_a);
-				global::System.GC.KeepAlive (b);
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_field);
+				global::System.GC.KeepAlive (value);
 			}
 		}
 
@@ -1912,25 +1912,25 @@ namespace Firebase.Firestore
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.firebase.firestore']/class[@name='Query']/method[@name='whereIn' and count(parameter)=2 and parameter[1][@type='com.google.firebase.firestore.FieldPath'] and parameter[2][@type='java.util.List']]"
 		[Register ("whereIn", "(Lcom/google/firebase/firestore/FieldPath;Ljava/util/List;)Lcom/google/firebase/firestore/Query;", "GetWhereIn_Lcom_google_firebase_firestore_FieldPath_Ljava_util_List_Handler")]
-		public unsafe virtual global::Firebase.Firestore.Query WhereIn (global::Firebase.Firestore.FieldPath? a, global::System.Collections.Generic.IList<global::Java.Lang.Object>? b)
+		public unsafe virtual global::Firebase.Firestore.Query WhereIn (global::Firebase.Firestore.FieldPath? fieldPath, global::System.Collections.Generic.IList<global::Java.Lang.Object>? values)
 		{
-			// Converts b into a local java.util.List reference before the try, so a failed
-			// conversion leaves nothing to free; a null b gives a zero handle.
-			IntPtr native_b = global::Android.Runtime.JavaList<global::Java.Lang.Object>.ToLocalJniHandle (b);
+			// Converts values into a local java.util.List reference before the try, so a failed
+			// conversion leaves nothing to free; a null values gives a zero handle.
+			IntPtr native_values = global::Android.Runtime.JavaList<global::Java.Lang.Object>.ToLocalJniHandle (values);
 			// Key for whereIn(FieldPath, List).
 			const string __id = "whereIn.(Lcom/google/firebase/firestore/FieldPath;Ljava/util/List;)Lcom/google/firebase/firestore/Query;";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue (a);
+				__args [0] = new JniArgumentValue (fieldPath);
 				// Slot 1 is the list handle this method owns.
-				__args [1] = new JniArgumentValue (native_b);
+				__args [1] = new JniArgumentValue (native_values);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				return global::Java.Lang.Object.GetObject<global::Firebase.Firestore.Query> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 				// Frees the list reference on both the success and the exception path.
-				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_b);
-				global::System.GC.KeepAlive (a);
-				global::System.GC.KeepAlive (b);
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_values);
+				global::System.GC.KeepAlive (fieldPath);
+				global::System.GC.KeepAlive (values);
 			}
 		}
 
@@ -1964,25 +1964,25 @@ namespace Firebase.Firestore
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.firebase.firestore']/class[@name='Query']/method[@name='whereIn' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.util.List']]"
 		[Register ("whereIn", "(Ljava/lang/String;Ljava/util/List;)Lcom/google/firebase/firestore/Query;", "GetWhereIn_Ljava_lang_String_Ljava_util_List_Handler")]
-		public unsafe virtual global::Firebase.Firestore.Query WhereIn (string? a, global::System.Collections.Generic.IList<global::Java.Lang.Object>? b)
+		public unsafe virtual global::Firebase.Firestore.Query WhereIn (string? field, global::System.Collections.Generic.IList<global::Java.Lang.Object>? values)
 		{
 			// Both temporary references, the name and the list, are made before the try.
-			IntPtr native_a = global::Android.Runtime.JNIEnv.NewString (a);
-			IntPtr native_b = global::Android.Runtime.JavaList<global::Java.Lang.Object>.ToLocalJniHandle (b);
+			IntPtr native_field = global::Android.Runtime.JNIEnv.NewString (field);
+			IntPtr native_values = global::Android.Runtime.JavaList<global::Java.Lang.Object>.ToLocalJniHandle (values);
 			// Key for whereIn(String, List).
 			const string __id = "whereIn.(Ljava/lang/String;Ljava/util/List;)Lcom/google/firebase/firestore/Query;";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue (native_a);
+				__args [0] = new JniArgumentValue (native_field);
 				// Both slots carry handles created by this method.
-				__args [1] = new JniArgumentValue (native_b);
+				__args [1] = new JniArgumentValue (native_values);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				return global::Java.Lang.Object.GetObject<global::Firebase.Firestore.Query> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
-				// Deletes both temporary references, then keeps b alive until the end.
-				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_a);
-				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_b);
-				global::System.GC.KeepAlive (b);
+				// Deletes both temporary references, then keeps values alive until the end.
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_field);
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_values);
+				global::System.GC.KeepAlive (values);
 			}
 		}
 
@@ -2017,22 +2017,22 @@ namespace Firebase.Firestore
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.firebase.firestore']/class[@name='Query']/method[@name='whereLessThan' and count(parameter)=2 and parameter[1][@type='com.google.firebase.firestore.FieldPath'] and parameter[2][@type='java.lang.Object']]"
 		[Register ("whereLessThan", "(Lcom/google/firebase/firestore/FieldPath;Ljava/lang/Object;)Lcom/google/firebase/firestore/Query;", "GetWhereLessThan_Lcom_google_firebase_firestore_FieldPath_Ljava_lang_Object_Handler")]
-		public unsafe virtual global::Firebase.Firestore.Query WhereLessThan (global::Firebase.Firestore.FieldPath? a, global::Java.Lang.Object? b)
+		public unsafe virtual global::Firebase.Firestore.Query WhereLessThan (global::Firebase.Firestore.FieldPath? fieldPath, global::Java.Lang.Object? value)
 		{
 			// Key for whereLessThan with a FieldPath.
 			const string __id = "whereLessThan.(Lcom/google/firebase/firestore/FieldPath;Ljava/lang/Object;)Lcom/google/firebase/firestore/Query;";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				// Field path in slot 0 and value in slot 1, both borrowed.
-				__args [0] = new JniArgumentValue (a);
-				__args [1] = new JniArgumentValue (b);
+				__args [0] = new JniArgumentValue (fieldPath);
+				__args [1] = new JniArgumentValue (value);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				// Takes over the returned local reference.
 				return global::Java.Lang.Object.GetObject<global::Firebase.Firestore.Query> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 				// Keeps both wrappers reachable until the call returns.
-				global::System.GC.KeepAlive (a);
-				global::System.GC.KeepAlive (b);
+				global::System.GC.KeepAlive (fieldPath);
+				global::System.GC.KeepAlive (value);
 			}
 		}
 
@@ -2066,22 +2066,22 @@ namespace Firebase.Firestore
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.firebase.firestore']/class[@name='Query']/method[@name='whereLessThan' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.Object']]"
 		[Register ("whereLessThan", "(Ljava/lang/String;Ljava/lang/Object;)Lcom/google/firebase/firestore/Query;", "GetWhereLessThan_Ljava_lang_String_Ljava_lang_Object_Handler")]
-		public unsafe virtual global::Firebase.Firestore.Query WhereLessThan (string? a, global::Java.Lang.Object? b)
+		public unsafe virtual global::Firebase.Firestore.Query WhereLessThan (string? field, global::Java.Lang.Object? value)
 		{
 			// Field-name string for Java, created ahead of the try.
-			IntPtr native_a = global::Android.Runtime.JNIEnv.NewString (a);
+			IntPtr native_field = global::Android.Runtime.JNIEnv.NewString (field);
 			// Key for whereLessThan(String, Object).
 			const string __id = "whereLessThan.(Ljava/lang/String;Ljava/lang/Object;)Lcom/google/firebase/firestore/Query;";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue (native_a);
-				__args [1] = new JniArgumentValue (b);
+				__args [0] = new JniArgumentValue (native_field);
+				__args [1] = new JniArgumentValue (value);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				return global::Java.Lang.Object.GetObject<global::Firebase.Firestore.Query> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 				// Frees the string reference and keeps the value wrapper alive through the call.
-				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_a);
-				global::System.GC.KeepAlive (b);
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_field);
+				global::System.GC.KeepAlive (value);
 			}
 		}
 
@@ -2116,22 +2116,22 @@ namespace Firebase.Firestore
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.firebase.firestore']/class[@name='Query']/method[@name='whereLessThanOrEqualTo' and count(parameter)=2 and parameter[1][@type='com.google.firebase.firestore.FieldPath'] and parameter[2][@type='java.lang.Object']]"
 		[Register ("whereLessThanOrEqualTo", "(Lcom/google/firebase/firestore/FieldPath;Ljava/lang/Object;)Lcom/google/firebase/firestore/Query;", "GetWhereLessThanOrEqualTo_Lcom_google_firebase_firestore_FieldPath_Ljava_lang_Object_Handler")]
-		public unsafe virtual global::Firebase.Firestore.Query WhereLessThanOrEqualTo (global::Firebase.Firestore.FieldPath? a, global::Java.Lang.Object? b)
+		public unsafe virtual global::Firebase.Firestore.Query WhereLessThanOrEqualTo (global::Firebase.Firestore.FieldPath? fieldPath, global::Java.Lang.Object? value)
 		{
 			// Key for whereLessThanOrEqualTo with a FieldPath.
 			const string __id = "whereLessThanOrEqualTo.(Lcom/google/firebase/firestore/FieldPath;Ljava/lang/Object;)Lcom/google/firebase/firestore/Query;";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				// Both slots hold borrowed references.
-				__args [0] = new JniArgumentValue (a);
-				__args [1] = new JniArgumentValue (b);
+				__args [0] = new JniArgumentValue (fieldPath);
+				__args [1] = new JniArgumentValue (value);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				// Wraps the returned Query.
 				return global::Java.Lang.Object.GetObject<global::Firebase.Firestore.Query> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 				// Keeps both wrappers alive until the Java call returns.
-				global::System.GC.KeepAlive (a);
-				global::System.GC.KeepAlive (b);
+				global::System.GC.KeepAlive (fieldPath);
+				global::System.GC.KeepAlive (value);
 			}
 		}
 
@@ -2165,22 +2165,22 @@ namespace Firebase.Firestore
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.firebase.firestore']/class[@name='Query']/method[@name='whereLessThanOrEqualTo' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.Object']]"
 		[Register ("whereLessThanOrEqualTo", "(Ljava/lang/String;Ljava/lang/Object;)Lcom/google/firebase/firestore/Query;", "GetWhereLessThanOrEqualTo_Ljava_lang_String_Ljava_lang_Object_Handler")]
-		public unsafe virtual global::Firebase.Firestore.Query WhereLessThanOrEqualTo (string? a, global::Java.Lang.Object? b)
+		public unsafe virtual global::Firebase.Firestore.Query WhereLessThanOrEqualTo (string? field, global::Java.Lang.Object? value)
 		{
 			// Field-name string created before the try.
-			IntPtr native_a = global::Android.Runtime.JNIEnv.NewString (a);
+			IntPtr native_field = global::Android.Runtime.JNIEnv.NewString (field);
 			// Key for whereLessThanOrEqualTo(String, Object).
 			const string __id = "whereLessThanOrEqualTo.(Ljava/lang/String;Ljava/lang/Object;)Lcom/google/firebase/firestore/Query;";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue (native_a);
-				__args [1] = new JniArgumentValue (b);
+				__args [0] = new JniArgumentValue (native_field);
+				__args [1] = new JniArgumentValue (value);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				return global::Java.Lang.Object.GetObject<global::Firebase.Firestore.Query> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
-				// Deletes the string reference; b is kept alive.
-				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_a);
-				global::System.GC.KeepAlive (b);
+				// Deletes the string reference; value is kept alive.
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_field);
+				global::System.GC.KeepAlive (value);
 			}
 		}
 
@@ -2215,7 +2215,7 @@ namespace Firebase.Firestore
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.firebase.firestore']/class[@name='Query']/method[@name='whereNotEqualTo' and count(parameter)=2 and parameter[1][@type='com.google.firebase.firestore.FieldPath'] and parameter[2][@type='java.lang.Object']]"
 		[Register ("whereNotEqualTo", "(Lcom/google/firebase/firestore/FieldPath;Ljava/lang/Object;)Lcom/google/firebase/firestore/Query;", "GetWhereNotEqualTo_Lcom_google_firebase_firestore_FieldPath_Ljava_lang_Object_Handler")]
-		public unsafe virtual global::Firebase.Firestore.Query WhereNotEqualTo (global::Firebase.Firestore.FieldPath? a, global::Java.Lang.Object? b)
+		public unsafe virtual global::Firebase.Firestore.Query WhereNotEqualTo (global::Firebase.Firestore.FieldPath? fieldPath, global::Java.Lang.Object? value)
 		{
 			// Key for whereNotEqualTo with a FieldPath.
 			const string __id = "whereNotEqualTo.(Lcom/google/firebase/firestore/FieldPath;Ljava/lang/Object;)Lcom/google/firebase/firestore/Query;";
@@ -2223,15 +2223,15 @@ namespace Firebase.Firestore
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				// Field path and value are passed as borrowed references; a null value reaches
 				// Java as null.
-				__args [0] = new JniArgumentValue (a);
-				__args [1] = new JniArgumentValue (b);
+				__args [0] = new JniArgumentValue (fieldPath);
+				__args [1] = new JniArgumentValue (value);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				// Takes over the returned reference.
 				return global::Java.Lang.Object.GetObject<global::Firebase.Firestore.Query> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 				// Keeps both wrappers alive through the call.
-				global::System.GC.KeepAlive (a);
-				global::System.GC.KeepAlive (b);
+				global::System.GC.KeepAlive (fieldPath);
+				global::System.GC.KeepAlive (value);
 			}
 		}
 
@@ -2265,22 +2265,22 @@ namespace Firebase.Firestore
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.firebase.firestore']/class[@name='Query']/method[@name='whereNotEqualTo' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.Object']]"
 		[Register ("whereNotEqualTo", "(Ljava/lang/String;Ljava/lang/Object;)Lcom/google/firebase/firestore/Query;", "GetWhereNotEqualTo_Ljava_lang_String_Ljava_lang_Object_Handler")]
-		public unsafe virtual global::Firebase.Firestore.Query WhereNotEqualTo (string? a, global::Java.Lang.Object? b)
+		public unsafe virtual global::Firebase.Firestore.Query WhereNotEqualTo (string? field, global::Java.Lang.Object? value)
 		{
 			// Field-name string created before the try.
-			IntPtr native_a = global::Android.Runtime.JNIEnv.NewString (a);
+			IntPtr native_field = global::Android.Runtime.JNIEnv.NewString (field);
 			// Key for whereNotEqualTo(String, Object).
 			const string __id = "whereNotEqualTo.(Ljava/lang/String;Ljava/lang/Object;)Lcom/google/firebase/firestore/Query;";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue (native_a);
-				__args [1] = new JniArgumentValue (b);
+				__args [0] = new JniArgumentValue (native_field);
+				__args [1] = new JniArgumentValue (value);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				return global::Java.Lang.Object.GetObject<global::Firebase.Firestore.Query> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
-				// Frees the string reference and keeps b alive until here.
-				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_a);
-				global::System.GC.KeepAlive (b);
+				// Frees the string reference and keeps value alive until here.
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_field);
+				global::System.GC.KeepAlive (value);
 			}
 		}
 
@@ -2315,25 +2315,25 @@ namespace Firebase.Firestore
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.firebase.firestore']/class[@name='Query']/method[@name='whereNotIn' and count(parameter)=2 and parameter[1][@type='com.google.firebase.firestore.FieldPath'] and parameter[2][@type='java.util.List']]"
 		[Register ("whereNotIn", "(Lcom/google/firebase/firestore/FieldPath;Ljava/util/List;)Lcom/google/firebase/firestore/Query;", "GetWhereNotIn_Lcom_google_firebase_firestore_FieldPath_Ljava_util_List_Handler")]
-		public unsafe virtual global::Firebase.Firestore.Query WhereNotIn (global::Firebase.Firestore.FieldPath? a, global::System.Collections.Generic.IList<global::Java.Lang.Object>? b)
+		public unsafe virtual global::Firebase.Firestore.Query WhereNotIn (global::Firebase.Firestore.FieldPath? fieldPath, global::System.Collections.Generic.IList<global::Java.Lang.Object>? values)
 		{
 			// List converted to a local java.util.List reference before the try; null gives a zero
 			// handle.
-			IntPtr native_b = global::Android.Runtime.JavaList<global::Java.Lang.Object>.ToLocalJniHandle (b);
+			IntPtr native_values = global::Android.Runtime.JavaList<global::Java.Lang.Object>.ToLocalJniHandle (values);
 			// Key for whereNotIn(FieldPath, List).
 			const string __id = "whereNotIn.(Lcom/google/firebase/firestore/FieldPath;Ljava/util/List;)Lcom/google/firebase/firestore/Query;";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue (a);
+				__args [0] = new JniArgumentValue (fieldPath);
 				// Slot 1 carries the list handle this method owns.
-				__args [1] = new JniArgumentValue (native_b);
+				__args [1] = new JniArgumentValue (native_values);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				return global::Java.Lang.Object.GetObject<global::Firebase.Firestore.Query> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 				// Frees the list reference whether the call returned or threw.
-				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_b);
-				global::System.GC.KeepAlive (a);
-				global::System.GC.KeepAlive (b);
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_values);
+				global::System.GC.KeepAlive (fieldPath);
+				global::System.GC.KeepAlive (values);
 			}
 		}
 
@@ -2367,25 +2367,25 @@ namespace Firebase.Firestore
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.firebase.firestore']/class[@name='Query']/method[@name='whereNotIn' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.util.List']]"
 		[Register ("whereNotIn", "(Ljava/lang/String;Ljava/util/List;)Lcom/google/firebase/firestore/Query;", "GetWhereNotIn_Ljava_lang_String_Ljava_util_List_Handler")]
-		public unsafe virtual global::Firebase.Firestore.Query WhereNotIn (string? a, global::System.Collections.Generic.IList<global::Java.Lang.Object>? b)
+		public unsafe virtual global::Firebase.Firestore.Query WhereNotIn (string? field, global::System.Collections.Generic.IList<global::Java.Lang.Object>? values)
 		{
 			// Two temporary references, the name string and the list, are created before the try.
-			IntPtr native_a = global::Android.Runtime.JNIEnv.NewString (a);
-			IntPtr native_b = global::Android.Runtime.JavaList<global::Java.Lang.Object>.ToLocalJniHandle (b);
+			IntPtr native_field = global::Android.Runtime.JNIEnv.NewString (field);
+			IntPtr native_values = global::Android.Runtime.JavaList<global::Java.Lang.Object>.ToLocalJniHandle (values);
 			// Key for whereNotIn(String, List).
 			const string __id = "whereNotIn.(Ljava/lang/String;Ljava/util/List;)Lcom/google/firebase/firestore/Query;";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue (native_a);
+				__args [0] = new JniArgumentValue (native_field);
 				// Both slots carry handles owned here.
-				__args [1] = new JniArgumentValue (native_b);
+				__args [1] = new JniArgumentValue (native_values);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				return global::Java.Lang.Object.GetObject<global::Firebase.Firestore.Query> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
-				// Deletes both temporaries; only b, the managed list, is kept alive.
-				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_a);
-				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_b);
-				global::System.GC.KeepAlive (b);
+				// Deletes both temporaries; only values, the managed list, is kept alive.
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_field);
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_values);
+				global::System.GC.KeepAlive (values);
 			}
 		}
 
@@ -2466,7 +2466,7 @@ namespace Firebase.Firestore
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.google.firebase.firestore']/class[@name='Query.Direction']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 			[Register ("valueOf", "(Ljava/lang/String;)Lcom/google/firebase/firestore/Query$Direction;", "")]
-			public static unsafe new global::Firebase.Firestore.Query.Direction ValueOf (string? a)
+			public static unsafe new global::Firebase.Firestore.Query.Direction ValueOf (string? name)
 			{
 				// Key for the static valueOf(String); every Java enum class has static valueOf and
 				// values methods.
@@ -2475,16 +2475,16 @@ namespace Firebase.Firestore
 				// only frees what exists. Java's Enum.valueOf throws IllegalArgumentException for
 				// a name that matches no constant, and a null name makes it throw as well; either
 				// reaches the caller as a managed exception.
-				IntPtr native_a = global::Android.Runtime.JNIEnv.NewString (a);
+				IntPtr native_name = global::Android.Runtime.JNIEnv.NewString (name);
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-					__args [0] = new JniArgumentValue (native_a);
+					__args [0] = new JniArgumentValue (native_name);
 				// Static invocation on the enum class; no receiver is involved.
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
 				return global::Java.Lang.Object.GetObject<global::Firebase.Firestore.Query.Direction> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 				} finally {
 					// The name string is freed on both the success path and the exception path.
-					global::Android.Runtime.JNIEnv.DeleteLocalRef (native_a);
+					global::Android.Runtime.JNIEnv.DeleteLocalRef (native_name);
 				}
 			}
 
