@@ -214,7 +214,7 @@ namespace Firebase.Firestore
                 // A null managed argument is passed as a zero handle, which Java receives as null.
                 // Whether Java accepts null here is decided by the Java method, not by this
                 // wrapper.
-                __args [0] = new JniArgumentValue (((global::Java.Lang.Object) activity) == null ? IntPtr.Zero : ((global::Java.Lang.Object) activity).Handle);
+                __args [0] = new JniArgumentValue (activity == null ? IntPtr.Zero : activity.Handle);
                 __args [1] = new JniArgumentValue (((global::Java.Lang.Object) listener) == null ? IntPtr.Zero : ((global::Java.Lang.Object) listener).Handle);
                 var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("addSnapshotListener.(Landroid/app/Activity;Lcom/google/firebase/firestore/EventListener;)Lcom/google/firebase/firestore/ListenerRegistration;", this, __args);
                 // The returned local reference is handed over to the wrapper (TransferLocalRef),
@@ -252,8 +252,8 @@ namespace Firebase.Firestore
         {
             try {
                 JniArgumentValue* __args = stackalloc JniArgumentValue [3];
-                __args [0] = new JniArgumentValue (((global::Java.Lang.Object) activity) == null ? IntPtr.Zero : ((global::Java.Lang.Object) activity).Handle);
-                __args [1] = new JniArgumentValue (((global::Java.Lang.Object) metadataChanges) == null ? IntPtr.Zero : ((global::Java.Lang.Object) metadataChanges).Handle);
+                __args [0] = new JniArgumentValue (activity == null ? IntPtr.Zero : activity.Handle);
+                __args [1] = new JniArgumentValue (metadataChanges == null ? IntPtr.Zero : metadataChanges.Handle);
                 __args [2] = new JniArgumentValue (((global::Java.Lang.Object) listener) == null ? IntPtr.Zero : ((global::Java.Lang.Object) listener).Handle);
                 var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("addSnapshotListener.(Landroid/app/Activity;Lcom/google/firebase/firestore/MetadataChanges;Lcom/google/firebase/firestore/EventListener;)Lcom/google/firebase/firestore/ListenerRegistration;", this, __args);
                 return global::Java.Lang.Object.GetObject<global::Firebase.Firestore.IListenerRegistration>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
@@ -318,7 +318,7 @@ namespace Firebase.Firestore
         {
             try {
                 JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-                __args [0] = new JniArgumentValue (((global::Java.Lang.Object) metadataChanges) == null ? IntPtr.Zero : ((global::Java.Lang.Object) metadataChanges).Handle);
+                __args [0] = new JniArgumentValue (metadataChanges == null ? IntPtr.Zero : metadataChanges.Handle);
                 __args [1] = new JniArgumentValue (((global::Java.Lang.Object) listener) == null ? IntPtr.Zero : ((global::Java.Lang.Object) listener).Handle);
                 var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("addSnapshotListener.(Lcom/google/firebase/firestore/MetadataChanges;Lcom/google/firebase/firestore/EventListener;)Lcom/google/firebase/firestore/ListenerRegistration;", this, __args);
                 return global::Java.Lang.Object.GetObject<global::Firebase.Firestore.IListenerRegistration>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
@@ -389,7 +389,7 @@ namespace Firebase.Firestore
             try {
                 JniArgumentValue* __args = stackalloc JniArgumentValue [3];
                 __args [0] = new JniArgumentValue (((global::Java.Lang.Object) executor) == null ? IntPtr.Zero : ((global::Java.Lang.Object) executor).Handle);
-                __args [1] = new JniArgumentValue (((global::Java.Lang.Object) metadataChanges) == null ? IntPtr.Zero : ((global::Java.Lang.Object) metadataChanges).Handle);
+                __args [1] = new JniArgumentValue (metadataChanges == null ? IntPtr.Zero : metadataChanges.Handle);
                 __args [2] = new JniArgumentValue (((global::Java.Lang.Object) listener) == null ? IntPtr.Zero : ((global::Java.Lang.Object) listener).Handle);
                 var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("addSnapshotListener.(Ljava/util/concurrent/Executor;Lcom/google/firebase/firestore/MetadataChanges;Lcom/google/firebase/firestore/EventListener;)Lcom/google/firebase/firestore/ListenerRegistration;", this, __args);
                 return global::Java.Lang.Object.GetObject<global::Firebase.Firestore.IListenerRegistration>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
@@ -518,7 +518,7 @@ namespace Firebase.Firestore
         {
             try {
                 JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-                __args [0] = new JniArgumentValue (((global::Java.Lang.Object) source) == null ? IntPtr.Zero : ((global::Java.Lang.Object) source).Handle);
+                __args [0] = new JniArgumentValue (source == null ? IntPtr.Zero : source.Handle);
                 var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("get.(Lcom/google/firebase/firestore/Source;)Lcom/google/android/gms/tasks/Task;", this, __args);
                 return global::Java.Lang.Object.GetObject<global::Android.Gms.Tasks.Task>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
             } finally {
@@ -552,7 +552,7 @@ namespace Firebase.Firestore
         {
             try {
                 JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-                __args [0] = new JniArgumentValue (((global::Java.Lang.Object) data) == null ? IntPtr.Zero : ((global::Java.Lang.Object) data).Handle);
+                __args [0] = new JniArgumentValue (data == null ? IntPtr.Zero : data.Handle);
                 var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("set.(Ljava/lang/Object;)Lcom/google/android/gms/tasks/Task;", this, __args);
                 return global::Java.Lang.Object.GetObject<global::Android.Gms.Tasks.Task>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
             } finally {
@@ -586,8 +586,8 @@ namespace Firebase.Firestore
         {
             try {
                 JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-                __args [0] = new JniArgumentValue (((global::Java.Lang.Object) data) == null ? IntPtr.Zero : ((global::Java.Lang.Object) data).Handle);
-                __args [1] = new JniArgumentValue (((global::Java.Lang.Object) options) == null ? IntPtr.Zero : ((global::Java.Lang.Object) options).Handle);
+                __args [0] = new JniArgumentValue (data == null ? IntPtr.Zero : data.Handle);
+                __args [1] = new JniArgumentValue (options == null ? IntPtr.Zero : options.Handle);
                 var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("set.(Ljava/lang/Object;Lcom/google/firebase/firestore/SetOptions;)Lcom/google/android/gms/tasks/Task;", this, __args);
                 return global::Java.Lang.Object.GetObject<global::Android.Gms.Tasks.Task>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
             } finally {
@@ -622,8 +622,8 @@ namespace Firebase.Firestore
             IntPtr native_moreFieldsAndValues = JNIEnv.NewArray (moreFieldsAndValues);
             try {
                 JniArgumentValue* __args = stackalloc JniArgumentValue [3];
-                __args [0] = new JniArgumentValue (((global::Java.Lang.Object) fieldPath) == null ? IntPtr.Zero : ((global::Java.Lang.Object) fieldPath).Handle);
-                __args [1] = new JniArgumentValue (((global::Java.Lang.Object) value) == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+                __args [0] = new JniArgumentValue (fieldPath == null ? IntPtr.Zero : fieldPath.Handle);
+                __args [1] = new JniArgumentValue (value == null ? IntPtr.Zero : value.Handle);
                 __args [2] = new JniArgumentValue (native_moreFieldsAndValues);
                 var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("update.(Lcom/google/firebase/firestore/FieldPath;Ljava/lang/Object;[Ljava/lang/Object;)Lcom/google/android/gms/tasks/Task;", this, __args);
                 return global::Java.Lang.Object.GetObject<global::Android.Gms.Tasks.Task>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
@@ -682,7 +682,7 @@ namespace Firebase.Firestore
             try {
                 JniArgumentValue* __args = stackalloc JniArgumentValue [3];
                 __args [0] = new JniArgumentValue (native_field);
-                __args [1] = new JniArgumentValue (((global::Java.Lang.Object) value) == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+                __args [1] = new JniArgumentValue (value == null ? IntPtr.Zero : value.Handle);
                 __args [2] = new JniArgumentValue (native_moreFieldsAndValues);
                 var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("update.(Ljava/lang/String;Ljava/lang/Object;[Ljava/lang/Object;)Lcom/google/android/gms/tasks/Task;", this, __args);
                 return global::Java.Lang.Object.GetObject<global::Android.Gms.Tasks.Task>(__rm.Handle, JniHandleOwnership.TransferLocalRef);

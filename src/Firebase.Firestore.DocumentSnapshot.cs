@@ -108,12 +108,11 @@ namespace Firebase.Firestore {
 			const string __id = "contains.(Lcom/google/firebase/firestore/FieldPath;)Z";
 			try {
 				var __args = stackalloc JniArgumentValue [1];
-				// Casting to Java.Lang.Object reaches the peer's existing Handle without creating
+				// The peer's existing Handle is passed without creating
 				// a new Java reference, so nothing has to be deleted afterwards; the peer only has
 				// to stay alive.
-				__args [0] = new JniArgumentValue ((fieldPath == null) ? IntPtr.Zero : ((global::Java.Lang.Object) fieldPath).Handle);
-				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
-				return __rm;
+				__args [0] = new JniArgumentValue ((fieldPath == null) ? IntPtr.Zero : fieldPath.Handle);
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 			} finally {
 				// GC.KeepAlive stops the collector from finalizing fieldPath while Java is still
 				// using its handle; without it the peer could be collected right after its Handle
@@ -137,8 +136,7 @@ namespace Firebase.Firestore {
 			try {
 				var __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_field);
-				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 			} finally {
 				// Deleting in finally frees the temporary string even if the Java call throws;
 				// otherwise each call would leave one more local reference behind in the current
@@ -156,8 +154,7 @@ namespace Firebase.Firestore {
 		{
 			const string __id = "exists.()Z";
 			try {
-				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 			} finally {
 			}
 		}
@@ -173,7 +170,7 @@ namespace Firebase.Firestore {
 			const string __id = "get.(Lcom/google/firebase/firestore/FieldPath;)Ljava/lang/Object;";
 			try {
 				var __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((fieldPath == null) ? IntPtr.Zero : ((global::Java.Lang.Object) fieldPath).Handle);
+				__args [0] = new JniArgumentValue ((fieldPath == null) ? IntPtr.Zero : fieldPath.Handle);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				// Asking GetObject for Java.Lang.Object rather than a narrower type lets any Java
 				// class come back here; choosing the real type is left to the caller.
@@ -194,10 +191,10 @@ namespace Firebase.Firestore {
 			const string __id = "get.(Lcom/google/firebase/firestore/FieldPath;Lcom/google/firebase/firestore/DocumentSnapshot$ServerTimestampBehavior;)Ljava/lang/Object;";
 			try {
 				var __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue ((fieldPath == null) ? IntPtr.Zero : ((global::Java.Lang.Object) fieldPath).Handle);
+				__args [0] = new JniArgumentValue ((fieldPath == null) ? IntPtr.Zero : fieldPath.Handle);
 				// The enum constant travels as its Java object handle, so Estimate, None, Previous
 				// or null can be passed; null becomes Java null.
-				__args [1] = new JniArgumentValue ((serverTimestampBehavior == null) ? IntPtr.Zero : ((global::Java.Lang.Object) serverTimestampBehavior).Handle);
+				__args [1] = new JniArgumentValue ((serverTimestampBehavior == null) ? IntPtr.Zero : serverTimestampBehavior.Handle);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
@@ -219,10 +216,10 @@ namespace Firebase.Firestore {
 			const string __id = "get.(Lcom/google/firebase/firestore/FieldPath;Ljava/lang/Class;)Ljava/lang/Object;";
 			try {
 				var __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue ((fieldPath == null) ? IntPtr.Zero : ((global::Java.Lang.Object) fieldPath).Handle);
+				__args [0] = new JniArgumentValue ((fieldPath == null) ? IntPtr.Zero : fieldPath.Handle);
 				// Both handles are borrowed from existing peers, so the finally block only keeps
 				// them alive and deletes nothing.
-				__args [1] = new JniArgumentValue ((valueType == null) ? IntPtr.Zero : ((global::Java.Lang.Object) valueType).Handle);
+				__args [1] = new JniArgumentValue ((valueType == null) ? IntPtr.Zero : valueType.Handle);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
@@ -245,9 +242,9 @@ namespace Firebase.Firestore {
 				// The stack buffer length must equal the parameter count in the signature, here
 				// three, one slot per Java argument; JNI matches arguments by position only.
 				var __args = stackalloc JniArgumentValue [3];
-				__args [0] = new JniArgumentValue ((fieldPath == null) ? IntPtr.Zero : ((global::Java.Lang.Object) fieldPath).Handle);
-				__args [1] = new JniArgumentValue ((valueType == null) ? IntPtr.Zero : ((global::Java.Lang.Object) valueType).Handle);
-				__args [2] = new JniArgumentValue ((serverTimestampBehavior == null) ? IntPtr.Zero : ((global::Java.Lang.Object) serverTimestampBehavior).Handle);
+				__args [0] = new JniArgumentValue ((fieldPath == null) ? IntPtr.Zero : fieldPath.Handle);
+				__args [1] = new JniArgumentValue ((valueType == null) ? IntPtr.Zero : valueType.Handle);
+				__args [2] = new JniArgumentValue ((serverTimestampBehavior == null) ? IntPtr.Zero : serverTimestampBehavior.Handle);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
@@ -289,7 +286,7 @@ namespace Firebase.Firestore {
 			try {
 				var __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (native_field);
-				__args [1] = new JniArgumentValue ((serverTimestampBehavior == null) ? IntPtr.Zero : ((global::Java.Lang.Object) serverTimestampBehavior).Handle);
+				__args [1] = new JniArgumentValue ((serverTimestampBehavior == null) ? IntPtr.Zero : serverTimestampBehavior.Handle);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
@@ -311,7 +308,7 @@ namespace Firebase.Firestore {
 			try {
 				var __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (native_field);
-				__args [1] = new JniArgumentValue ((valueType == null) ? IntPtr.Zero : ((global::Java.Lang.Object) valueType).Handle);
+				__args [1] = new JniArgumentValue ((valueType == null) ? IntPtr.Zero : valueType.Handle);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
@@ -334,8 +331,8 @@ namespace Firebase.Firestore {
 			try {
 				var __args = stackalloc JniArgumentValue [3];
 				__args [0] = new JniArgumentValue (native_field);
-				__args [1] = new JniArgumentValue ((valueType == null) ? IntPtr.Zero : ((global::Java.Lang.Object) valueType).Handle);
-				__args [2] = new JniArgumentValue ((serverTimestampBehavior == null) ? IntPtr.Zero : ((global::Java.Lang.Object) serverTimestampBehavior).Handle);
+				__args [1] = new JniArgumentValue ((valueType == null) ? IntPtr.Zero : valueType.Handle);
+				__args [2] = new JniArgumentValue ((serverTimestampBehavior == null) ? IntPtr.Zero : serverTimestampBehavior.Handle);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
@@ -397,7 +394,7 @@ namespace Firebase.Firestore {
 			const string __id = "getData.(Lcom/google/firebase/firestore/DocumentSnapshot$ServerTimestampBehavior;)Ljava/util/Map;";
 			try {
 				var __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((serverTimestampBehavior == null) ? IntPtr.Zero : ((global::Java.Lang.Object) serverTimestampBehavior).Handle);
+				__args [0] = new JniArgumentValue ((serverTimestampBehavior == null) ? IntPtr.Zero : serverTimestampBehavior.Handle);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				// Same wrapping as the Data getter: the Map handle is handed to a JavaDictionary,
 				// and a zero handle yields null.
@@ -439,7 +436,7 @@ namespace Firebase.Firestore {
 			try {
 				var __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (native_field);
-				__args [1] = new JniArgumentValue ((serverTimestampBehavior == null) ? IntPtr.Zero : ((global::Java.Lang.Object) serverTimestampBehavior).Handle);
+				__args [1] = new JniArgumentValue ((serverTimestampBehavior == null) ? IntPtr.Zero : serverTimestampBehavior.Handle);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				return global::Java.Lang.Object.GetObject<global::Java.Util.Date> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
@@ -577,7 +574,7 @@ namespace Firebase.Firestore {
 			try {
 				var __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (native_field);
-				__args [1] = new JniArgumentValue ((serverTimestampBehavior == null) ? IntPtr.Zero : ((global::Java.Lang.Object) serverTimestampBehavior).Handle);
+				__args [1] = new JniArgumentValue ((serverTimestampBehavior == null) ? IntPtr.Zero : serverTimestampBehavior.Handle);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				return global::Java.Lang.Object.GetObject<global::Firebase.Timestamp> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
@@ -598,7 +595,7 @@ namespace Firebase.Firestore {
 			const string __id = "toObject.(Ljava/lang/Class;)Ljava/lang/Object;";
 			try {
 				var __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((valueType == null) ? IntPtr.Zero : ((global::Java.Lang.Object) valueType).Handle);
+				__args [0] = new JniArgumentValue ((valueType == null) ? IntPtr.Zero : valueType.Handle);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
@@ -617,8 +614,8 @@ namespace Firebase.Firestore {
 			const string __id = "toObject.(Ljava/lang/Class;Lcom/google/firebase/firestore/DocumentSnapshot$ServerTimestampBehavior;)Ljava/lang/Object;";
 			try {
 				var __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue ((valueType == null) ? IntPtr.Zero : ((global::Java.Lang.Object) valueType).Handle);
-				__args [1] = new JniArgumentValue ((serverTimestampBehavior == null) ? IntPtr.Zero : ((global::Java.Lang.Object) serverTimestampBehavior).Handle);
+				__args [0] = new JniArgumentValue ((valueType == null) ? IntPtr.Zero : valueType.Handle);
+				__args [1] = new JniArgumentValue ((serverTimestampBehavior == null) ? IntPtr.Zero : serverTimestampBehavior.Handle);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {

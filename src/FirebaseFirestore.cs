@@ -139,7 +139,7 @@ namespace Firebase.Firestore
 					// stack and is valid only for this call.
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					// A null value is sent as a zero handle, which Java receives as null.
-					__args [0] = new JniArgumentValue (value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+					__args [0] = new JniArgumentValue (value == null ? IntPtr.Zero : value.Handle);
 					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 				} finally {
 					// Keeps the managed settings wrapper reachable until the Java call returns.
@@ -204,9 +204,9 @@ namespace Firebase.Firestore
 			const string __id = "addSnapshotsInSyncListener.(Landroid/app/Activity;Ljava/lang/Runnable;)Lcom/google/firebase/firestore/ListenerRegistration;";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-				// Activity already derives from Java.Lang.Object, so the cast only reads its
-				// handle. Null becomes a zero handle.
-				__args [0] = new JniArgumentValue ((activity == null) ? IntPtr.Zero : ((global::Java.Lang.Object) activity).Handle);
+				// Activity already derives from Java.Lang.Object, so its handle is read
+				// directly. Null becomes a zero handle.
+				__args [0] = new JniArgumentValue ((activity == null) ? IntPtr.Zero : activity.Handle);
 				// The IRunnable must be implemented by a type derived from Java.Lang.Object.
 				// Otherwise this cast throws InvalidCastException before any Java call is made.
 				__args [1] = new JniArgumentValue ((runnable == null) ? IntPtr.Zero : ((global::Java.Lang.Object) runnable).Handle);
@@ -598,7 +598,7 @@ namespace Firebase.Firestore
 				const string __id = "getInstance.(Lcom/google/firebase/FirebaseApp;)Lcom/google/firebase/firestore/FirebaseFirestore;";
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// The app handle fills the only slot, or zero for null.
-				__args [0] = new JniArgumentValue ((app == null) ? IntPtr.Zero : ((global::Java.Lang.Object) app).Handle);
+				__args [0] = new JniArgumentValue ((app == null) ? IntPtr.Zero : app.Handle);
 				// Static invocation: no receiver is passed, only the argument buffer.
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
 				return global::Java.Lang.Object.GetObject<global::Firebase.Firestore.FirebaseFirestore> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
@@ -788,7 +788,7 @@ namespace Firebase.Firestore
 			try {
 				const string __id = "loadBundle.(Ljava/nio/ByteBuffer;)Lcom/google/firebase/firestore/LoadBundleTask;";
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((bundleData == null) ? IntPtr.Zero : ((global::Java.Lang.Object) bundleData).Handle);
+				__args [0] = new JniArgumentValue ((bundleData == null) ? IntPtr.Zero : bundleData.Handle);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				// All three loadBundle overloads return the same LoadBundleTask wrapper type, so
 				// progress and completion are handled the same way whichever input form is used.
@@ -923,7 +923,7 @@ namespace Firebase.Firestore
 				const string __id = "runTransaction.(Lcom/google/firebase/firestore/TransactionOptions;Lcom/google/firebase/firestore/Transaction$Function;)Lcom/google/android/gms/tasks/Task;";
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				// Null options are sent as a zero handle, a Java null.
-				__args [0] = new JniArgumentValue ((options == null) ? IntPtr.Zero : ((global::Java.Lang.Object) options).Handle);
+				__args [0] = new JniArgumentValue ((options == null) ? IntPtr.Zero : options.Handle);
 				__args [1] = new JniArgumentValue ((updateFunction == null) ? IntPtr.Zero : ((global::Java.Lang.Object) updateFunction).Handle);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				return global::Java.Lang.Object.GetObject<global::Android.Gms.Tasks.Task> (__rm.Handle, JniHandleOwnership.TransferLocalRef);

@@ -8,9 +8,9 @@ namespace Firebase.Firestore {
 			public unsafe Builder () : base (System.IntPtr.Zero, Android.Runtime.JniHandleOwnership.DoNotTransfer)
 			{
 				const string __id = "()V";
-				if (((global::Java.Lang.Object) this).Handle != System.IntPtr.Zero)
+				if (this.Handle != System.IntPtr.Zero)
 					return;
-				var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
+				var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), null);
 				SetHandle (__r.Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance (__id, this, null);
 			}

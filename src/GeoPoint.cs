@@ -6,12 +6,12 @@ namespace Firebase.Firestore {
 		public unsafe GeoPoint (double latitude, double longitude) : base (System.IntPtr.Zero, Android.Runtime.JniHandleOwnership.DoNotTransfer)
 		{
 			const string __id = "(DD)V";
-			if (((global::Java.Lang.Object) this).Handle != System.IntPtr.Zero)
+			if (this.Handle != System.IntPtr.Zero)
 				return;
 			global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [2];
 			__args [0] = new global::Java.Interop.JniArgumentValue (latitude);
 			__args [1] = new global::Java.Interop.JniArgumentValue (longitude);
-			var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __args);
 			SetHandle (__r.Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
 		}

@@ -90,7 +90,7 @@ namespace Firebase.Firestore
 			// class_ref, which stays valid until Dispose.
 			if (id_remove == IntPtr.Zero)
 				id_remove = JNIEnv.GetMethodID (class_ref, "remove", "()V");
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_remove);
+			JNIEnv.CallVoidMethod (this.Handle, id_remove);
 		}
 
 	}

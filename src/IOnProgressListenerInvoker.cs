@@ -92,7 +92,7 @@ namespace Firebase.Firestore
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (native_p0);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onProgress_Ljava_lang_Object_, __args);
+			JNIEnv.CallVoidMethod (this.Handle, id_onProgress_Ljava_lang_Object_, __args);
 			JNIEnv.DeleteLocalRef (native_p0);
 		}
 

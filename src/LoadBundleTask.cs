@@ -142,8 +142,7 @@ namespace Firebase.Firestore {
 			[Register ("isCanceled", "()Z", "GetIsCanceledHandler")]
 			get {
 				const string __id = "isCanceled.()Z";
-				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 			}
 		}
 
@@ -175,8 +174,7 @@ namespace Firebase.Firestore {
 			[Register ("isComplete", "()Z", "GetIsCompleteHandler")]
 			get {
 				const string __id = "isComplete.()Z";
-				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 			}
 		}
 
@@ -206,8 +204,7 @@ namespace Firebase.Firestore {
 			[Register ("isSuccessful", "()Z", "GetIsSuccessfulHandler")]
 			get {
 				const string __id = "isSuccessful.()Z";
-				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 			}
 		}
 
@@ -279,7 +276,7 @@ namespace Firebase.Firestore {
 					// values during the invoke, so nothing outlives the frame.
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					// A null value is sent as a zero handle, which Java receives as null.
-					__args [0] = new JniArgumentValue (value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+					__args [0] = new JniArgumentValue (value == null ? IntPtr.Zero : value.Handle);
 					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 				} finally {
 					// KeepAlive keeps the managed wrapper, and with it the Java global ref behind
@@ -326,7 +323,7 @@ namespace Firebase.Firestore {
 				// There are two slots, in Java parameter order: activity first, then listener.
 				// Swapping them would break the signature in __id.
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue ((activity == null) ? IntPtr.Zero : ((global::Java.Lang.Object) activity).Handle);
+				__args [0] = new JniArgumentValue ((activity == null) ? IntPtr.Zero : activity.Handle);
 				__args [1] = new JniArgumentValue ((onCompleteListener == null) ? IntPtr.Zero : ((global::Java.Lang.Object) onCompleteListener).Handle);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				// The return is a new local ref that the wrapper adopts. The ! asserts that Java
@@ -439,7 +436,7 @@ namespace Firebase.Firestore {
 			const string __id = "addOnFailureListener.(Landroid/app/Activity;Lcom/google/android/gms/tasks/OnFailureListener;)Lcom/google/android/gms/tasks/Task;";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue ((activity == null) ? IntPtr.Zero : ((global::Java.Lang.Object) activity).Handle);
+				__args [0] = new JniArgumentValue ((activity == null) ? IntPtr.Zero : activity.Handle);
 				__args [1] = new JniArgumentValue ((onFailureListener == null) ? IntPtr.Zero : ((global::Java.Lang.Object) onFailureListener).Handle);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				// The returned Task is the Java return value, which is wrapped fresh. It need not
@@ -553,7 +550,7 @@ namespace Firebase.Firestore {
 			const string __id = "addOnProgressListener.(Landroid/app/Activity;Lcom/google/firebase/firestore/OnProgressListener;)Lcom/google/firebase/firestore/LoadBundleTask;";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue ((activity == null) ? IntPtr.Zero : ((global::Java.Lang.Object) activity).Handle);
+				__args [0] = new JniArgumentValue ((activity == null) ? IntPtr.Zero : activity.Handle);
 				__args [1] = new JniArgumentValue ((listener == null) ? IntPtr.Zero : ((global::Java.Lang.Object) listener).Handle);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				// Despite the ! the declared return type is nullable. A zero handle from Java
@@ -663,7 +660,7 @@ namespace Firebase.Firestore {
 			const string __id = "addOnSuccessListener.(Landroid/app/Activity;Lcom/google/android/gms/tasks/OnSuccessListener;)Lcom/google/android/gms/tasks/Task;";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue ((activity == null) ? IntPtr.Zero : ((global::Java.Lang.Object) activity).Handle);
+				__args [0] = new JniArgumentValue ((activity == null) ? IntPtr.Zero : activity.Handle);
 				__args [1] = new JniArgumentValue ((onSuccessListener == null) ? IntPtr.Zero : ((global::Java.Lang.Object) onSuccessListener).Handle);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				return global::Java.Lang.Object.GetObject<global::Android.Gms.Tasks.Task> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
@@ -921,7 +918,7 @@ namespace Firebase.Firestore {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null Class is passed through as a zero handle, and Java receives null.
-				__args [0] = new JniArgumentValue ((exceptionType == null) ? IntPtr.Zero : ((global::Java.Lang.Object) exceptionType).Handle);
+				__args [0] = new JniArgumentValue ((exceptionType == null) ? IntPtr.Zero : exceptionType.Handle);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
@@ -1067,7 +1064,7 @@ namespace Firebase.Firestore {
 			const string __id = "updateProgress.(Lcom/google/firebase/firestore/LoadBundleTaskProgress;)V";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((progressUpdate == null) ? IntPtr.Zero : ((global::Java.Lang.Object) progressUpdate).Handle);
+				__args [0] = new JniArgumentValue ((progressUpdate == null) ? IntPtr.Zero : progressUpdate.Handle);
 				// The call returns void, so there is no reference to free. KeepAlive below still
 				// covers the argument's handle for the length of the call.
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);

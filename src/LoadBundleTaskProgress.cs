@@ -125,8 +125,7 @@ namespace Firebase.Firestore {
 				const string __id = "getBytesLoaded.()J";
 				// Bytes are read as a Java long (J), so a count beyond the int range passes
 				// through without truncation.
-				var __rm = _members.InstanceMethods.InvokeAbstractInt64Method (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeAbstractInt64Method (__id, this, null);
 			}
 		}
 
@@ -137,8 +136,7 @@ namespace Firebase.Firestore {
 				const string __id = "getDocumentsLoaded.()I";
 				// Document counts are Java ints (I), which caps them at int range, unlike the byte
 				// counts.
-				var __rm = _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, null);
 			}
 		}
 
@@ -159,8 +157,7 @@ namespace Firebase.Firestore {
 			[Register ("getTotalBytes", "()J", "")]
 			get {
 				const string __id = "getTotalBytes.()J";
-				var __rm = _members.InstanceMethods.InvokeAbstractInt64Method (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeAbstractInt64Method (__id, this, null);
 			}
 		}
 
@@ -169,8 +166,7 @@ namespace Firebase.Firestore {
 			[Register ("getTotalDocuments", "()I", "")]
 			get {
 				const string __id = "getTotalDocuments.()I";
-				var __rm = _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, null);
 			}
 		}
 
@@ -182,7 +178,7 @@ namespace Firebase.Firestore {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null metadata is passed to Java as a null reference; any rejection of it
 				// happens on the Java side.
-				__args [0] = new JniArgumentValue (metadata == null ? IntPtr.Zero : ((global::Java.Lang.Object) metadata).Handle);
+				__args [0] = new JniArgumentValue (metadata == null ? IntPtr.Zero : metadata.Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("forInitial.(Lcom/google/firebase/firestore/bundle/BundleMetadata;)Lcom/google/firebase/firestore/LoadBundleTaskProgress;", __args);
 				return global::Java.Lang.Object.GetObject<global::Firebase.Firestore.LoadBundleTaskProgress> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
@@ -198,7 +194,7 @@ namespace Firebase.Firestore {
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (metadata == null ? IntPtr.Zero : ((global::Java.Lang.Object) metadata).Handle);
+				__args [0] = new JniArgumentValue (metadata == null ? IntPtr.Zero : metadata.Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("forSuccess.(Lcom/google/firebase/firestore/bundle/BundleMetadata;)Lcom/google/firebase/firestore/LoadBundleTaskProgress;", __args);
 				return global::Java.Lang.Object.GetObject<global::Firebase.Firestore.LoadBundleTaskProgress> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {

@@ -160,8 +160,7 @@ namespace Firebase.Firestore
 			get {
 				const string __id = "isEmpty.()Z";
 				try {
-					var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-					return __rm;
+					return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 				} finally {
 				}
 			}
@@ -332,8 +331,7 @@ namespace Firebase.Firestore
 		{
 			const string __id = "size.()I";
 			try {
-				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
 			} finally {
 			}
 		}

@@ -67,7 +67,7 @@ namespace Firebase.Firestore
 			{
 				// Takes the object's own class, promotes it to a global reference that lives as
 				// long as this wrapper, then frees the temporary local reference.
-				IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+				IntPtr local_ref = JNIEnv.GetObjectClass (this.Handle);
 				class_ref = JNIEnv.NewGlobalRef (local_ref);
 				JNIEnv.DeleteLocalRef (local_ref);
 			}
@@ -112,10 +112,10 @@ namespace Firebase.Firestore
 				if (id_apply_Lcom_google_firebase_firestore_Transaction_ == IntPtr.Zero)
 					id_apply_Lcom_google_firebase_firestore_Transaction_ = JNIEnv.GetMethodID (class_ref, "apply", "(Lcom/google/firebase/firestore/Transaction;)Ljava/lang/Object;");
 				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JValue (p0 == null ? IntPtr.Zero : p0.Handle);
 				// Any returned reference is taken over by the managed wrapper; a null result comes
 				// back as null despite the null-forgiving operator.
-				return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_apply_Lcom_google_firebase_firestore_Transaction_, __args), JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (this.Handle, id_apply_Lcom_google_firebase_firestore_Transaction_, __args), JniHandleOwnership.TransferLocalRef)!;
 			}
 		}
 	}
@@ -151,8 +151,7 @@ namespace Firebase.Firestore
 				const string __id = "getMaxAttempts.()I";
 				// Returns the maximum number of attempts the options allow, read straight from the
 				// Java object on every access with no caching.
-				var __rm = _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, null);
 			}
 		}
 
@@ -186,9 +185,9 @@ namespace Firebase.Firestore
 			public unsafe Builder () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				const string __id = "()V";
-				if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+				if (this.Handle != IntPtr.Zero)
 					return;
-				var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
+				var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), null);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance (__id, this, null);
 			}

@@ -58,7 +58,7 @@ namespace Firebase.Firestore
 				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
 				// A null managed argument becomes a null Java reference, so the Java method gets
 				// the null and its own rules decide the outcome.
-				__args [0] = new JniArgumentValue ((documentRef == null) ? IntPtr.Zero : ((global::Java.Lang.Object) documentRef).Handle);
+				__args [0] = new JniArgumentValue ((documentRef == null) ? IntPtr.Zero : documentRef.Handle);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				// The returned local reference is handed over to the managed wrapper, which frees
 				// it; a null handle yields a null result.
@@ -106,7 +106,7 @@ namespace Firebase.Firestore
 			const string __id = "get.(Lcom/google/firebase/firestore/DocumentReference;)Lcom/google/firebase/firestore/DocumentSnapshot;";
 			try {
 				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((documentRef == null) ? IntPtr.Zero : ((global::Java.Lang.Object) documentRef).Handle);
+				__args [0] = new JniArgumentValue ((documentRef == null) ? IntPtr.Zero : documentRef.Handle);
 				// Only a document read through this transaction is part of its read set; the
 				// snapshot is built on the Java side.
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
@@ -143,10 +143,10 @@ namespace Firebase.Firestore
 			const string __id = "set.(Lcom/google/firebase/firestore/DocumentReference;Ljava/lang/Object;)Lcom/google/firebase/firestore/Transaction;";
 			try {
 				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [2];
-				__args [0] = new JniArgumentValue ((documentRef == null) ? IntPtr.Zero : ((global::Java.Lang.Object) documentRef).Handle);
+				__args [0] = new JniArgumentValue ((documentRef == null) ? IntPtr.Zero : documentRef.Handle);
 				// The data object is passed by handle only, so it must already be a Java object
 				// such as a Java map or a bound POJO.
-				__args [1] = new JniArgumentValue ((data == null) ? IntPtr.Zero : ((global::Java.Lang.Object) data).Handle);
+				__args [1] = new JniArgumentValue ((data == null) ? IntPtr.Zero : data.Handle);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				return global::Java.Lang.Object.GetObject<global::Firebase.Firestore.Transaction> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
@@ -186,9 +186,9 @@ namespace Firebase.Firestore
 			const string __id = "set.(Lcom/google/firebase/firestore/DocumentReference;Ljava/lang/Object;Lcom/google/firebase/firestore/SetOptions;)Lcom/google/firebase/firestore/Transaction;";
 			try {
 				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [3];
-				__args [0] = new JniArgumentValue ((documentRef == null) ? IntPtr.Zero : ((global::Java.Lang.Object) documentRef).Handle);
-				__args [1] = new JniArgumentValue ((data == null) ? IntPtr.Zero : ((global::Java.Lang.Object) data).Handle);
-				__args [2] = new JniArgumentValue ((options == null) ? IntPtr.Zero : ((global::Java.Lang.Object) options).Handle);
+				__args [0] = new JniArgumentValue ((documentRef == null) ? IntPtr.Zero : documentRef.Handle);
+				__args [1] = new JniArgumentValue ((data == null) ? IntPtr.Zero : data.Handle);
+				__args [2] = new JniArgumentValue ((options == null) ? IntPtr.Zero : options.Handle);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				return global::Java.Lang.Object.GetObject<global::Firebase.Firestore.Transaction> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
@@ -231,9 +231,9 @@ namespace Firebase.Firestore
 			IntPtr native_moreFieldsAndValues = global::Android.Runtime.JNIEnv.NewArray (moreFieldsAndValues);
 			try {
 				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [4];
-				__args [0] = new JniArgumentValue ((documentRef == null) ? IntPtr.Zero : ((global::Java.Lang.Object) documentRef).Handle);
-				__args [1] = new JniArgumentValue ((fieldPath == null) ? IntPtr.Zero : ((global::Java.Lang.Object) fieldPath).Handle);
-				__args [2] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+				__args [0] = new JniArgumentValue ((documentRef == null) ? IntPtr.Zero : documentRef.Handle);
+				__args [1] = new JniArgumentValue ((fieldPath == null) ? IntPtr.Zero : fieldPath.Handle);
+				__args [2] = new JniArgumentValue ((value == null) ? IntPtr.Zero : value.Handle);
 				// Extra field/value pairs follow the first pair in order, alternating path, value;
 				// the count and types are checked on the Java side.
 				__args [3] = new JniArgumentValue (native_moreFieldsAndValues);
@@ -294,9 +294,9 @@ namespace Firebase.Firestore
 			IntPtr native_moreFieldsAndValues = global::Android.Runtime.JNIEnv.NewArray (moreFieldsAndValues);
 			try {
 				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [4];
-				__args [0] = new JniArgumentValue ((documentRef == null) ? IntPtr.Zero : ((global::Java.Lang.Object) documentRef).Handle);
+				__args [0] = new JniArgumentValue ((documentRef == null) ? IntPtr.Zero : documentRef.Handle);
 				__args [1] = new JniArgumentValue (native_field);
-				__args [2] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+				__args [2] = new JniArgumentValue ((value == null) ? IntPtr.Zero : value.Handle);
 				__args [3] = new JniArgumentValue (native_moreFieldsAndValues);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				return global::Java.Lang.Object.GetObject<global::Firebase.Firestore.Transaction> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
@@ -350,7 +350,7 @@ namespace Firebase.Firestore
 			IntPtr native_data = global::Android.Runtime.JavaDictionary<string, global::Java.Lang.Object?>.ToLocalJniHandle (data);
 			try {
 				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [2];
-				__args [0] = new JniArgumentValue ((documentRef == null) ? IntPtr.Zero : ((global::Java.Lang.Object) documentRef).Handle);
+				__args [0] = new JniArgumentValue ((documentRef == null) ? IntPtr.Zero : documentRef.Handle);
 				__args [1] = new JniArgumentValue (native_data);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				return global::Java.Lang.Object.GetObject<global::Firebase.Firestore.Transaction> (__rm.Handle, JniHandleOwnership.TransferLocalRef);

@@ -71,8 +71,7 @@ namespace Firebase {
 			get {
 				const string __id = "getNanoseconds.()I";
 				// "()I" means no arguments and an int result, so the argument pointer is null.
-				var __rm = _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, null);
 			}
 		}
 
@@ -80,25 +79,23 @@ namespace Firebase {
 			[Register ("getSeconds", "()J", "")]
 			get {
 				const string __id = "getSeconds.()J";
-				var __rm = _members.InstanceMethods.InvokeAbstractInt64Method (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeAbstractInt64Method (__id, this, null);
 			}
 		}
 
 		[Register ("compareTo", "(Lcom/google/firebase/Timestamp;)I", "")]
-		public unsafe int CompareTo (global:: Firebase.Timestamp? a)
+		public unsafe int CompareTo (global:: Firebase.Timestamp? other)
 		{
 			const string __id = "compareTo.(Lcom/google/firebase/Timestamp;)I";
 			try {
-				var __a = stackalloc JniArgumentValue [1];
+				var __args = stackalloc JniArgumentValue [1];
 				// A null timestamp is sent to Java as a zero handle.
-				__a [0] = new JniArgumentValue ((a == null) ? IntPtr.Zero : ((global::Java.Lang.Object) a).Handle);
-				var __rm = _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, __a);
-				return __rm;
+				__args [0] = new JniArgumentValue ((other == null) ? IntPtr.Zero : other.Handle);
+				return _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, __args);
 			} finally {
 				// Keeps the argument reachable until the Java call returns, so its handle stays
 				// valid.
-				GC.KeepAlive (a);
+				GC.KeepAlive (other);
 			}
 		}
 
@@ -106,8 +103,7 @@ namespace Firebase {
 		public unsafe int DescribeContents ()
 		{
 			const string __id = "describeContents.()I";
-			var __rm = _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, null);
-			return __rm;
+			return _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, null);
 		}
 
 		[Register ("now", "()Lcom/google/firebase/Timestamp;", "")]
@@ -127,18 +123,18 @@ namespace Firebase {
 		}
 
 		[Register ("writeToParcel", "(Landroid/os/Parcel;I)V", "")]
-		public unsafe void WriteToParcel (global::Android.OS.Parcel? a, [global::Android.Runtime.GeneratedEnum] global::Android.OS.ParcelableWriteFlags b)
+		public unsafe void WriteToParcel (global::Android.OS.Parcel? dest, [global::Android.Runtime.GeneratedEnum] global::Android.OS.ParcelableWriteFlags flags)
 		{
 			const string __id = "writeToParcel.(Landroid/os/Parcel;I)V";
 			try {
-				var __a = stackalloc JniArgumentValue [2];
-				__a [0] = new JniArgumentValue ((a == null) ? IntPtr.Zero : ((global::Java.Lang.Object) a).Handle);
+				var __args = stackalloc JniArgumentValue [2];
+				__args [0] = new JniArgumentValue ((dest == null) ? IntPtr.Zero : dest.Handle);
 				// The write flags are sent as their plain int value, matching the "I" in the
 				// signature.
-				__a [1] = new JniArgumentValue ((int) b);
-				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __a);
+				__args [1] = new JniArgumentValue ((int) flags);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
 			} finally {
-				GC.KeepAlive (a);
+				GC.KeepAlive (dest);
 			}
 		}
 

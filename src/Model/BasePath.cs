@@ -274,7 +274,7 @@ namespace Firebase.Firestore.Model
                 JniArgumentValue* __args = stackalloc JniArgumentValue [1];
                 // A null argument becomes a zero JNI reference; otherwise the existing Handle is
                 // borrowed, so there is no local reference to delete afterwards.
-                __args [0] = new JniArgumentValue ((obj == null) ? IntPtr.Zero : ((global::Java.Lang.Object) obj).Handle);
+                __args [0] = new JniArgumentValue ((obj == null) ? IntPtr.Zero : obj.Handle);
                 // A nonvirtual call runs the equals found on BasePath's Java class, bypassing any
                 // override in a Java subclass of the actual object.
                 return _members.InstanceMethods.InvokeNonvirtualBooleanMethod (__id, this, __args);

@@ -65,7 +65,7 @@ namespace Firebase.Firestore.Model
                 JniArgumentValue* __args = stackalloc JniArgumentValue [1];
                 // A null argument is passed to Java as a null reference rather than rejected here,
                 // so any null check is left to the Java method.
-                __args [0] = new JniArgumentValue (version == null ? IntPtr.Zero : ((global::Java.Lang.Object) version).Handle);
+                __args [0] = new JniArgumentValue (version == null ? IntPtr.Zero : version.Handle);
                 return _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, __args);
             } finally {
                 // Keeps the managed wrapper alive until the Java call returns, so its handle

@@ -69,7 +69,7 @@ namespace Firebase.Firestore.Model.Mutation
                 JniArgumentValue* __args = stackalloc JniArgumentValue [1];
                 // A null path is passed to Java as a null reference; what covers returns for it is
                 // left to the Java code.
-                __args [0] = new JniArgumentValue (fieldPath == null ? IntPtr.Zero : ((global::Java.Lang.Object) fieldPath).Handle);
+                __args [0] = new JniArgumentValue (fieldPath == null ? IntPtr.Zero : fieldPath.Handle);
                 return _members.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, __args);
             } finally {
                 global::System.GC.KeepAlive (fieldPath);
