@@ -1,0 +1,8 @@
+namespace Firebase.Firestore {
+	public partial class FirebaseFirestoreException
+	{
+		public partial class Code
+		{
+		}
+	}
+}
