@@ -242,8 +242,7 @@ namespace Firebase.Firestore
             global::Firebase.Firestore.DocumentReference __this = global::Java.Lang.Object.GetObject<global::Firebase.Firestore.DocumentReference> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
             global::Android.App.Activity? activity = global::Java.Lang.Object.GetObject<global::Android.App.Activity> (native_activity, JniHandleOwnership.DoNotTransfer);
             global::Firebase.Firestore.IEventListener? listener = global::Java.Lang.Object.GetObject<global::Firebase.Firestore.IEventListener> (native_listener, JniHandleOwnership.DoNotTransfer);
-            IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.AddSnapshotListener (activity, listener));
-            return __ret;
+            return JNIEnv.ToLocalJniHandle (__this.AddSnapshotListener (activity, listener));
         }
 
         #pragma warning disable CA1416
@@ -278,8 +277,7 @@ namespace Firebase.Firestore
             global::Android.App.Activity? activity = global::Java.Lang.Object.GetObject<global::Android.App.Activity> (native_activity, JniHandleOwnership.DoNotTransfer);
             global::Firebase.Firestore.MetadataChanges? metadataChanges = global::Java.Lang.Object.GetObject<global::Firebase.Firestore.MetadataChanges> (native_metadataChanges, JniHandleOwnership.DoNotTransfer);
             global::Firebase.Firestore.IEventListener? listener = global::Java.Lang.Object.GetObject<global::Firebase.Firestore.IEventListener> (native_listener, JniHandleOwnership.DoNotTransfer);
-            IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.AddSnapshotListener (activity, metadataChanges, listener));
-            return __ret;
+            return JNIEnv.ToLocalJniHandle (__this.AddSnapshotListener (activity, metadataChanges, listener));
         }
 
         #pragma warning disable CA1416
@@ -308,8 +306,7 @@ namespace Firebase.Firestore
         {
             global::Firebase.Firestore.DocumentReference __this = global::Java.Lang.Object.GetObject<global::Firebase.Firestore.DocumentReference> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
             global::Firebase.Firestore.IEventListener? listener = global::Java.Lang.Object.GetObject<global::Firebase.Firestore.IEventListener> (native_listener, JniHandleOwnership.DoNotTransfer);
-            IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.AddSnapshotListener (listener));
-            return __ret;
+            return JNIEnv.ToLocalJniHandle (__this.AddSnapshotListener (listener));
         }
 
         #pragma warning disable CA1416
@@ -341,8 +338,7 @@ namespace Firebase.Firestore
             global::Firebase.Firestore.DocumentReference __this = global::Java.Lang.Object.GetObject<global::Firebase.Firestore.DocumentReference> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
             global::Firebase.Firestore.MetadataChanges? metadataChanges = global::Java.Lang.Object.GetObject<global::Firebase.Firestore.MetadataChanges> (native_metadataChanges, JniHandleOwnership.DoNotTransfer);
             global::Firebase.Firestore.IEventListener? listener = global::Java.Lang.Object.GetObject<global::Firebase.Firestore.IEventListener> (native_listener, JniHandleOwnership.DoNotTransfer);
-            IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.AddSnapshotListener (metadataChanges, listener));
-            return __ret;
+            return JNIEnv.ToLocalJniHandle (__this.AddSnapshotListener (metadataChanges, listener));
         }
 
         #pragma warning disable CA1416
@@ -378,8 +374,7 @@ namespace Firebase.Firestore
             global::Firebase.Firestore.DocumentReference __this = global::Java.Lang.Object.GetObject<global::Firebase.Firestore.DocumentReference> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
             global::Java.Util.Concurrent.IExecutor? executor = global::Java.Lang.Object.GetObject<global::Java.Util.Concurrent.IExecutor> (native_executor, JniHandleOwnership.DoNotTransfer);
             global::Firebase.Firestore.IEventListener? listener = global::Java.Lang.Object.GetObject<global::Firebase.Firestore.IEventListener> (native_listener, JniHandleOwnership.DoNotTransfer);
-            IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.AddSnapshotListener (executor, listener));
-            return __ret;
+            return JNIEnv.ToLocalJniHandle (__this.AddSnapshotListener (executor, listener));
         }
 
         #pragma warning disable CA1416
@@ -414,8 +409,7 @@ namespace Firebase.Firestore
             global::Java.Util.Concurrent.IExecutor? executor = global::Java.Lang.Object.GetObject<global::Java.Util.Concurrent.IExecutor> (native_executor, JniHandleOwnership.DoNotTransfer);
             global::Firebase.Firestore.MetadataChanges? metadataChanges = global::Java.Lang.Object.GetObject<global::Firebase.Firestore.MetadataChanges> (native_metadataChanges, JniHandleOwnership.DoNotTransfer);
             global::Firebase.Firestore.IEventListener? listener = global::Java.Lang.Object.GetObject<global::Firebase.Firestore.IEventListener> (native_listener, JniHandleOwnership.DoNotTransfer);
-            IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.AddSnapshotListener (executor, metadataChanges, listener));
-            return __ret;
+            return JNIEnv.ToLocalJniHandle (__this.AddSnapshotListener (executor, metadataChanges, listener));
         }
 
         #pragma warning disable CA1416
@@ -450,8 +444,7 @@ namespace Firebase.Firestore
         {
             global::Firebase.Firestore.DocumentReference __this = global::Java.Lang.Object.GetObject<global::Firebase.Firestore.DocumentReference> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
             string? collectionPath = JNIEnv.GetString (native_collectionPath, JniHandleOwnership.DoNotTransfer);
-            IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.Collection (collectionPath));
-            return __ret;
+            return JNIEnv.ToLocalJniHandle (__this.Collection (collectionPath));
         }
 
         #pragma warning disable CA1416
@@ -477,8 +470,7 @@ namespace Firebase.Firestore
         static IntPtr n_Delete (IntPtr jnienv, IntPtr native__this)
         {
             global::Firebase.Firestore.DocumentReference __this = global::Java.Lang.Object.GetObject<global::Firebase.Firestore.DocumentReference> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-            IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.Delete ());
-            return __ret;
+            return JNIEnv.ToLocalJniHandle (__this.Delete ());
         }
 
         #pragma warning disable CA1416
@@ -504,8 +496,7 @@ namespace Firebase.Firestore
         static IntPtr n_Get (IntPtr jnienv, IntPtr native__this)
         {
             global::Firebase.Firestore.DocumentReference __this = global::Java.Lang.Object.GetObject<global::Firebase.Firestore.DocumentReference> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-            IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.Get ());
-            return __ret;
+            return JNIEnv.ToLocalJniHandle (__this.Get ());
         }
 
         #pragma warning disable CA1416
@@ -538,8 +529,7 @@ namespace Firebase.Firestore
         {
             global::Firebase.Firestore.DocumentReference __this = global::Java.Lang.Object.GetObject<global::Firebase.Firestore.DocumentReference> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
             global::Firebase.Firestore.Source? source = global::Java.Lang.Object.GetObject<global::Firebase.Firestore.Source> (native_source, JniHandleOwnership.DoNotTransfer);
-            IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.Get (source));
-            return __ret;
+            return JNIEnv.ToLocalJniHandle (__this.Get (source));
         }
 
         #pragma warning disable CA1416
@@ -572,8 +562,7 @@ namespace Firebase.Firestore
         {
             global::Firebase.Firestore.DocumentReference __this = global::Java.Lang.Object.GetObject<global::Firebase.Firestore.DocumentReference> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
             global::Java.Lang.Object? data = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_data, JniHandleOwnership.DoNotTransfer);
-            IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.Set (data));
-            return __ret;
+            return JNIEnv.ToLocalJniHandle (__this.Set (data));
         }
 
         #pragma warning disable CA1416
@@ -609,8 +598,7 @@ namespace Firebase.Firestore
             global::Firebase.Firestore.DocumentReference __this = global::Java.Lang.Object.GetObject<global::Firebase.Firestore.DocumentReference> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
             global::Java.Lang.Object? data = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_data, JniHandleOwnership.DoNotTransfer);
             global::Firebase.Firestore.SetOptions? options = global::Java.Lang.Object.GetObject<global::Firebase.Firestore.SetOptions> (native_options, JniHandleOwnership.DoNotTransfer);
-            IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.Set (data, options));
-            return __ret;
+            return JNIEnv.ToLocalJniHandle (__this.Set (data, options));
         }
 
         #pragma warning disable CA1416
@@ -761,8 +749,7 @@ namespace Firebase.Firestore
             // Wraps the incoming Java map without taking ownership of its reference, because the
             // Java caller still owns it.
             global::System.Collections.Generic.IDictionary<string, global::Java.Lang.Object>? data = global::Android.Runtime.JavaDictionary<string, global::Java.Lang.Object>.FromJniHandle (native_data, JniHandleOwnership.DoNotTransfer);
-            IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.Update (data));
-            return __ret;
+            return JNIEnv.ToLocalJniHandle (__this.Update (data));
         }
     }
 }

@@ -800,8 +800,7 @@ namespace Firebase.Firestore {
 			// The FieldPath argument is borrowed from Java's frame, hence DoNotTransfer; a zero
 			// handle still gives a null fieldPath despite the ! operator.
 			global::Firebase.Firestore.FieldPath? fieldPath = global::Java.Lang.Object.GetObject<global::Firebase.Firestore.FieldPath> (native_fieldPath, JniHandleOwnership.DoNotTransfer)!;
-			bool __ret = __this.Contains (fieldPath);
-			return __ret;
+			return __this.Contains (fieldPath);
 		}
 #pragma warning restore 0169
 
@@ -824,8 +823,7 @@ namespace Firebase.Firestore {
 			// JNIEnv.GetString with DoNotTransfer converts the borrowed Java string without
 			// deleting the caller's reference.
 			string? field = JNIEnv.GetString (native_field, JniHandleOwnership.DoNotTransfer);
-			bool __ret = __this.Contains (field);
-			return __ret;
+			return __this.Contains (field);
 		}
 #pragma warning restore 0169
 
@@ -845,8 +843,7 @@ namespace Firebase.Firestore {
 		static bool n_Exists (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Firebase.Firestore.DocumentSnapshot __this = global::Java.Lang.Object.GetObject<global::Firebase.Firestore.DocumentSnapshot> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			bool __ret = __this.Exists ();
-			return __ret;
+			return __this.Exists ();
 		}
 #pragma warning restore 0169
 

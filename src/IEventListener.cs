@@ -10,7 +10,7 @@ namespace Firebase.Firestore {
 	public interface IEventListener : IJavaObject {
 		
 		[Register ("onEvent", "(Ljava/lang/Object;Lcom/google/firebase/firestore/FirebaseFirestoreException;)V", "GetOnEvent_Ljava_lang_Object_Lcom_google_firebase_firestore_FirebaseFirestoreException_Handler:Firebase.Firestore.IEventListenerInvoker, Xamarin.Firebase.Firestore")]
-		void OnEvent (global::Java.Lang.Object p0, FirebaseFirestoreException p1);
+		void OnEvent (global::Java.Lang.Object obj, FirebaseFirestoreException error);
 		
 	}
 }

@@ -9,6 +9,6 @@ namespace Firebase.Firestore
         // The progress value is passed as a plain Java object because ProgressT is erased at the
         // JNI boundary; callers cast it to the concrete type.
         [Register("onProgress", "(Ljava/lang/Object;)V", "GetOnProgress_Ljava_lang_Object_Handler:Firebase.Firestore.IOnProgressListenerInvoker, Xamarin.Firebase.Firestore")]
-        void OnProgress(global::Java.Lang.Object p0);
+        void OnProgress(global::Java.Lang.Object progress);
     }
 }

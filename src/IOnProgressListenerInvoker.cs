@@ -72,28 +72,28 @@ namespace Firebase.Firestore
 			return cb_onProgress_Ljava_lang_Object_;
 		}
 
-		static void n_OnProgress_Ljava_lang_Object_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		static void n_OnProgress_Ljava_lang_Object_ (IntPtr jnienv, IntPtr native__this, IntPtr native_progress)
 		{
 			global::Firebase.Firestore.IOnProgressListener __this = global::Java.Lang.Object.GetObject<global::Firebase.Firestore.IOnProgressListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// The argument is borrowed with DoNotTransfer because Java still owns that reference
 			// during the callback.
-			global::Java.Lang.Object p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_p0, JniHandleOwnership.DoNotTransfer)!;
-			__this.OnProgress (p0);
+			global::Java.Lang.Object progress = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_progress, JniHandleOwnership.DoNotTransfer)!;
+			__this.OnProgress (progress);
 		}
 #pragma warning restore 0169
 
 		IntPtr id_onProgress_Ljava_lang_Object_;
-		public unsafe void OnProgress (global::Java.Lang.Object? p0)
+		public unsafe void OnProgress (global::Java.Lang.Object? progress)
 		{
 			if (id_onProgress_Ljava_lang_Object_ == IntPtr.Zero)
 				id_onProgress_Ljava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "onProgress", "(Ljava/lang/Object;)V");
-			// A null p0 reaches Java as a null reference; the local ref made here must be deleted
+			// A null progress reaches Java as a null reference; the local ref made here must be deleted
 			// after the call so local refs do not pile up on repeated progress events.
-			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
+			IntPtr native_progress = JNIEnv.ToLocalJniHandle (progress);
 			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (native_p0);
+			__args [0] = new JValue (native_progress);
 			JNIEnv.CallVoidMethod (this.Handle, id_onProgress_Ljava_lang_Object_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			JNIEnv.DeleteLocalRef (native_progress);
 		}
 
 	}

@@ -13,7 +13,7 @@ namespace Firebase.Firestore
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.google.firebase.firestore']/class[@name='Transaction']/interface[@name='Transaction.Function']/method[@name='apply' and count(parameter)=1 and parameter[1][@type='com.google.firebase.firestore.Transaction']]"
 			[Register ("apply", "(Lcom/google/firebase/firestore/Transaction;)Ljava/lang/Object;", "GetApply_Lcom_google_firebase_firestore_Transaction_Handler:Firebase.Firestore.Transaction/IFunctionInvoker, Xamarin.Firebase.Firestore")]
-			global::Java.Lang.Object? Apply (global::Firebase.Firestore.Transaction? p0);
+			global::Java.Lang.Object? Apply (global::Firebase.Firestore.Transaction? transaction);
 
 		}
 
@@ -91,28 +91,27 @@ namespace Firebase.Firestore
 			}
 
 			[global::System.Runtime.CompilerServices.MethodImpl (global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
-			static IntPtr n_Apply_Lcom_google_firebase_firestore_Transaction_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+			static IntPtr n_Apply_Lcom_google_firebase_firestore_Transaction_ (IntPtr jnienv, IntPtr native__this, IntPtr native_transaction)
 			{
 				// Entry point when Java invokes apply on a managed implementation; the transaction
 				// handle is borrowed.
 				global::Firebase.Firestore.Transaction.IFunction __this = global::Java.Lang.Object.GetObject<global::Firebase.Firestore.Transaction.IFunction> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-				global::Firebase.Firestore.Transaction? p0 = global::Java.Lang.Object.GetObject<global::Firebase.Firestore.Transaction> (native_p0, JniHandleOwnership.DoNotTransfer);
+				global::Firebase.Firestore.Transaction? transaction = global::Java.Lang.Object.GetObject<global::Firebase.Firestore.Transaction> (native_transaction, JniHandleOwnership.DoNotTransfer);
 				// The result value is returned to Java as a new local reference, and Java then
 				// completes the transaction with it.
-				var __ret = JNIEnv.ToLocalJniHandle (__this.Apply (p0));
-				return __ret;
+				return JNIEnv.ToLocalJniHandle (__this.Apply (transaction));
 			}
 #pragma warning restore 0169
 
 			IntPtr id_apply_Lcom_google_firebase_firestore_Transaction_;
-			public unsafe global::Java.Lang.Object? Apply (global::Firebase.Firestore.Transaction? p0)
+			public unsafe global::Java.Lang.Object? Apply (global::Firebase.Firestore.Transaction? transaction)
 			{
 				// The method ID is looked up once per wrapper and cached; it stays valid while the
 				// class global reference is held.
 				if (id_apply_Lcom_google_firebase_firestore_Transaction_ == IntPtr.Zero)
 					id_apply_Lcom_google_firebase_firestore_Transaction_ = JNIEnv.GetMethodID (class_ref, "apply", "(Lcom/google/firebase/firestore/Transaction;)Ljava/lang/Object;");
 				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (p0 == null ? IntPtr.Zero : p0.Handle);
+				__args [0] = new JValue (transaction == null ? IntPtr.Zero : transaction.Handle);
 				// Any returned reference is taken over by the managed wrapper; a null result comes
 				// back as null despite the null-forgiving operator.
 				return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (this.Handle, id_apply_Lcom_google_firebase_firestore_Transaction_, __args), JniHandleOwnership.TransferLocalRef)!;

@@ -94,8 +94,7 @@ namespace Firebase.Firestore
 			global::Firebase.Firestore.DocumentReference? documentRef = global::Java.Lang.Object.GetObject<global::Firebase.Firestore.DocumentReference> (native_documentRef, JniHandleOwnership.DoNotTransfer);
 			// The result goes back to Java as a new local reference, which the JNI caller then
 			// owns.
-			var __ret = JNIEnv.ToLocalJniHandle (__this.Delete (documentRef));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.Delete (documentRef));
 		}
 #pragma warning restore 0169
 
@@ -131,8 +130,7 @@ namespace Firebase.Firestore
 			// Borrowed handles from the Java caller; wrapping them must not free them.
 			global::Firebase.Firestore.Transaction __this = global::Java.Lang.Object.GetObject<global::Firebase.Firestore.Transaction> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			global::Firebase.Firestore.DocumentReference? documentRef = global::Java.Lang.Object.GetObject<global::Firebase.Firestore.DocumentReference> (native_documentRef, JniHandleOwnership.DoNotTransfer);
-			var __ret = JNIEnv.ToLocalJniHandle (__this.Get (documentRef));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.Get (documentRef));
 		}
 #pragma warning restore 0169
 
@@ -172,8 +170,7 @@ namespace Firebase.Firestore
 			global::Firebase.Firestore.Transaction __this = global::Java.Lang.Object.GetObject<global::Firebase.Firestore.Transaction> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			global::Firebase.Firestore.DocumentReference? documentRef = global::Java.Lang.Object.GetObject<global::Firebase.Firestore.DocumentReference> (native_documentRef, JniHandleOwnership.DoNotTransfer);
 			global::Java.Lang.Object? data = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_data, JniHandleOwnership.DoNotTransfer);
-			var __ret = JNIEnv.ToLocalJniHandle (__this.Set (documentRef, data));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.Set (documentRef, data));
 		}
 #pragma warning restore 0169
 
@@ -216,8 +213,7 @@ namespace Firebase.Firestore
 			global::Firebase.Firestore.DocumentReference? documentRef = global::Java.Lang.Object.GetObject<global::Firebase.Firestore.DocumentReference> (native_documentRef, JniHandleOwnership.DoNotTransfer);
 			global::Java.Lang.Object? data = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_data, JniHandleOwnership.DoNotTransfer);
 			global::Firebase.Firestore.SetOptions? options = global::Java.Lang.Object.GetObject<global::Firebase.Firestore.SetOptions> (native_options, JniHandleOwnership.DoNotTransfer);
-			var __ret = JNIEnv.ToLocalJniHandle (__this.Set (documentRef, data, options));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.Set (documentRef, data, options));
 		}
 #pragma warning restore 0169
 
@@ -379,8 +375,7 @@ namespace Firebase.Firestore
 			// Wraps the Java map for the managed override; the handle stays owned by the Java
 			// caller.
 			global::System.Collections.Generic.IDictionary<string, global::Java.Lang.Object?>? data = global::Android.Runtime.JavaDictionary<string, global::Java.Lang.Object?>.FromJniHandle (native_data, JniHandleOwnership.DoNotTransfer);
-			var __ret = JNIEnv.ToLocalJniHandle (__this.Update (documentRef, data));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.Update (documentRef, data));
 		}
 #pragma warning restore 0169
 	}

@@ -382,23 +382,23 @@ namespace Firebase.Firestore {
             /// Java calls this to run a managed implementation of apply. Both handles are borrowed
             /// from Java and are not released here.
             /// </summary>
-            static void n_Apply_Lcom_google_firebase_firestore_WriteBatch_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0) {
+            static void n_Apply_Lcom_google_firebase_firestore_WriteBatch_ (IntPtr jnienv, IntPtr native__this, IntPtr native_batch) {
                 var function = Java.Lang.Object.GetObject<IFunction> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-                var batch = Java.Lang.Object.GetObject<WriteBatch> (native_p0, JniHandleOwnership.DoNotTransfer);
+                var batch = Java.Lang.Object.GetObject<WriteBatch> (native_batch, JniHandleOwnership.DoNotTransfer);
                 function.Apply (batch);
             }
 
             /// <summary>
             /// Calls apply on the Java object that this invoker wraps.
             /// </summary>
-            public unsafe void Apply (WriteBatch p0) {
+            public unsafe void Apply (WriteBatch batch) {
                 // The method ID is looked up on first use and cached for each instance. It comes
                 // from the object's own class, so the Java implementation is the one that runs.
                 if (id_apply_Lcom_google_firebase_firestore_WriteBatch_ == IntPtr.Zero)
                     id_apply_Lcom_google_firebase_firestore_WriteBatch_ = JNIEnv.GetMethodID (class_ref, "apply", "(Lcom/google/firebase/firestore/WriteBatch;)V");
                 JValue* args = stackalloc JValue [1];
                 // A null batch is passed to Java as a null reference.
-                args [0] = new JValue (p0 == null ? IntPtr.Zero : p0.Handle);
+                args [0] = new JValue (batch == null ? IntPtr.Zero : batch.Handle);
                 JNIEnv.CallVoidMethod (Handle, id_apply_Lcom_google_firebase_firestore_WriteBatch_, args);
             }
 
@@ -415,7 +415,7 @@ namespace Firebase.Firestore {
             /// find GetApply's handler when Java calls apply on a managed implementation.
             /// </summary>
             [Register ("apply", "(Lcom/google/firebase/firestore/WriteBatch;)V", "GetApply_Lcom_google_firebase_firestore_WriteBatch_Handler:Firebase.Firestore.WriteBatch/IFunctionInvoker, Xamarin.Firebase.Firestore")]
-            void Apply (WriteBatch p0);
+            void Apply (WriteBatch batch);
         }
     }
 }

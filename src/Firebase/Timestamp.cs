@@ -29,7 +29,7 @@ namespace Firebase {
 		/// A null argument passes through as null, but an object that is not a Timestamp throws
 		/// InvalidCastException before any Java call is made.
 		/// </summary>
-		int global::Java.Lang.IComparable.CompareTo (global::Java.Lang.Object p0) => CompareTo ((global::Firebase.Timestamp) p0);
+		int global::Java.Lang.IComparable.CompareTo (global::Java.Lang.Object other) => CompareTo ((global::Firebase.Timestamp) other);
 
 		[Register ("CREATOR")]
 		public static global::Android.OS.IParcelableCreator Creator {

@@ -154,10 +154,10 @@ namespace Firebase.Firestore.Model
             BasePath __this = global::Java.Lang.Object.GetObject<BasePath> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
             // The argument is wrapped as Java.Lang.Object, not as BasePath, because the managed
             // Append override takes that type.
-            global::Java.Lang.Object p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_path, JniHandleOwnership.DoNotTransfer)!;
+            global::Java.Lang.Object path = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_path, JniHandleOwnership.DoNotTransfer)!;
             // ToLocalJniHandle gives Java a new local reference to the managed result, which
             // becomes this callback's return value.
-            return JNIEnv.ToLocalJniHandle (__this.Append (p0));
+            return JNIEnv.ToLocalJniHandle (__this.Append (path));
         }
 
         [Register("append", "(Lcom/google/firebase/firestore/model/BasePath;)Lcom/google/firebase/firestore/model/BasePath;", "GetAppend_Lcom_google_firebase_firestore_model_BasePath_Handler")]
@@ -194,8 +194,8 @@ namespace Firebase.Firestore.Model
             BasePath __this = global::Java.Lang.Object.GetObject<BasePath> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
             // The Java string is copied into a managed string without taking over the caller's
             // reference.
-            string? p0 = JNIEnv.GetString (native_segment, JniHandleOwnership.DoNotTransfer);
-            return JNIEnv.ToLocalJniHandle (__this.Append (p0));
+            string? segment = JNIEnv.GetString (native_segment, JniHandleOwnership.DoNotTransfer);
+            return JNIEnv.ToLocalJniHandle (__this.Append (segment));
         }
 
         [Register("append", "(Ljava/lang/String;)Lcom/google/firebase/firestore/model/BasePath;", "GetAppend_Ljava_lang_String_Handler")]
@@ -243,11 +243,11 @@ namespace Firebase.Firestore.Model
         static int n_CompareTo_Lcom_google_firebase_firestore_model_BasePath_ (IntPtr jnienv, IntPtr native__this, IntPtr native_o)
         {
             BasePath __this = global::Java.Lang.Object.GetObject<BasePath> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-            global::Java.Lang.Object p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_o, JniHandleOwnership.DoNotTransfer)!;
+            global::Java.Lang.Object o = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_o, JniHandleOwnership.DoNotTransfer)!;
             // The managed result is returned to Java unchanged, so overrides must keep the
             // compareTo sign rule: negative when this sorts first, 0 when equal, positive when it
             // sorts after.
-            return __this.CompareTo (p0);
+            return __this.CompareTo (o);
         }
 
         [Register("compareTo", "(Lcom/google/firebase/firestore/model/BasePath;)I", "GetCompareTo_Lcom_google_firebase_firestore_model_BasePath_Handler")]
@@ -316,10 +316,10 @@ namespace Firebase.Firestore.Model
         static bool n_IsImmediateParentOf_Lcom_google_firebase_firestore_model_BasePath_ (IntPtr jnienv, IntPtr native__this, IntPtr native_potentialChild)
         {
             BasePath __this = global::Java.Lang.Object.GetObject<BasePath> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-            global::Java.Lang.Object p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_potentialChild, JniHandleOwnership.DoNotTransfer)!;
+            global::Java.Lang.Object potentialChild = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_potentialChild, JniHandleOwnership.DoNotTransfer)!;
             // The potential child is handed to the managed override as a general Java object, so
             // an override that needs path members must cast it first.
-            return __this.IsImmediateParentOf (p0);
+            return __this.IsImmediateParentOf (potentialChild);
         }
 
         [Register ("isImmediateParentOf", "(Lcom/google/firebase/firestore/model/BasePath;)Z", "GetIsImmediateParentOf_Lcom_google_firebase_firestore_model_BasePath_Handler")]
@@ -348,8 +348,8 @@ namespace Firebase.Firestore.Model
         static bool n_IsPrefixOf_Lcom_google_firebase_firestore_model_BasePath_ (IntPtr jnienv, IntPtr native__this, IntPtr native_path)
         {
             BasePath __this = global::Java.Lang.Object.GetObject<BasePath> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-            global::Java.Lang.Object p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_path, JniHandleOwnership.DoNotTransfer)!;
-            return __this.IsPrefixOf (p0);
+            global::Java.Lang.Object path = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_path, JniHandleOwnership.DoNotTransfer)!;
+            return __this.IsPrefixOf (path);
         }
 
         [Register("isPrefixOf", "(Lcom/google/firebase/firestore/model/BasePath;)Z", "GetIsPrefixOf_Lcom_google_firebase_firestore_model_BasePath_Handler")]

@@ -79,15 +79,15 @@ namespace Firebase.Firestore.Model
         /// through, so a type mismatch surfaces on the Java side.
         /// </summary>
         [global::Android.Runtime.Register ("compareTo", "(Ljava/lang/Object;)I", "")]
-        public unsafe int CompareTo (global::Java.Lang.Object p0)
+        public unsafe int CompareTo (global::Java.Lang.Object other)
         {
             const string __id = "compareTo.(Ljava/lang/Object;)I";
             try {
                 JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-                __args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
+                __args [0] = new JniArgumentValue (other == null ? IntPtr.Zero : other.Handle);
                 return _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, __args);
             } finally {
-                global::System.GC.KeepAlive (p0);
+                global::System.GC.KeepAlive (other);
             }
         }
 
