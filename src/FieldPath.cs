@@ -30,10 +30,10 @@ public sealed class FieldPath : Java.Lang.Object
 	[Register("documentId", "()Lcom/google/firebase/firestore/FieldPath;", "")]
 	public static unsafe FieldPath DocumentId ()
 	{
-		var o = _members.StaticMethods.InvokeObjectMethod (
+		var __rm = _members.StaticMethods.InvokeObjectMethod (
 			"documentId.()Lcom/google/firebase/firestore/FieldPath;",
 			null);
-		return Java.Lang.Object.GetObject<FieldPath> (o.Handle, JniHandleOwnership.TransferLocalRef)!;
+		return Java.Lang.Object.GetObject<FieldPath> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 	}
 
 	[Register("of", "([Ljava/lang/String;)Lcom/google/firebase/firestore/FieldPath;", "")]
@@ -41,19 +41,19 @@ public sealed class FieldPath : Java.Lang.Object
 	{
 		// The params array becomes one Java String array, so Of("a", "b") passes a two-element
 		// String[] to the Java of method.
-		var ga = JNIEnv.NewArray (fieldNames);
+		var native_fieldNames = JNIEnv.NewArray (fieldNames);
 		try {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue (ga);
-			var o = _members.StaticMethods.InvokeObjectMethod (
+			__args [0] = new JniArgumentValue (native_fieldNames);
+			var __rm = _members.StaticMethods.InvokeObjectMethod (
 				"of.([Ljava/lang/String;)Lcom/google/firebase/firestore/FieldPath;", __args);
-			return Java.Lang.Object.GetObject<FieldPath> (o.Handle, JniHandleOwnership.TransferLocalRef)!;
+			return Java.Lang.Object.GetObject<FieldPath> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 		} finally {
 			// Only a non-null input gets its Java array contents copied back into the managed
 			// array and its local reference deleted.
 			if (fieldNames != null) {
-				JNIEnv.CopyArray (ga, fieldNames);
-				JNIEnv.DeleteLocalRef (ga);
+				JNIEnv.CopyArray (native_fieldNames, fieldNames);
+				JNIEnv.DeleteLocalRef (native_fieldNames);
 			}
 			// Keeps the managed array reachable until the native call and copy-back have finished.
 			GC.KeepAlive (fieldNames);

@@ -36,23 +36,23 @@ public abstract class FieldValue : Java.Lang.Object
 	[Register("arrayRemove", "([Ljava/lang/Object;)Lcom/google/firebase/firestore/FieldValue;", "")]
 	public static unsafe FieldValue ArrayRemove (params Java.Lang.Object[] elements)
 	{
-		var ga = JNIEnv.NewArray (elements);
+		var native_elements = JNIEnv.NewArray (elements);
 		try {
 			// One stack slot holds the single JNI argument, so nothing is heap-allocated and the
 			// pointer is valid only inside this method.
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue (ga);
-			var o = _members.StaticMethods.InvokeObjectMethod (
+			__args [0] = new JniArgumentValue (native_elements);
+			var __rm = _members.StaticMethods.InvokeObjectMethod (
 				"arrayRemove.([Ljava/lang/Object;)Lcom/google/firebase/firestore/FieldValue;", __args);
 			// TransferLocalRef hands ownership of the returned local reference to the wrapper, and
 			// the abstract FieldValue is instantiated through FieldValueInvoker.
-			return Java.Lang.Object.GetObject<FieldValue> (o.Handle, JniHandleOwnership.TransferLocalRef)!;
+			return Java.Lang.Object.GetObject<FieldValue> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 		} finally {
 			// Only a non-null input gets its Java array copied back into the managed elements and
 			// its local reference released; the finally block runs this even when the call throws.
 			if (elements != null) {
-				JNIEnv.CopyArray (ga, elements);
-				JNIEnv.DeleteLocalRef (ga);
+				JNIEnv.CopyArray (native_elements, elements);
+				JNIEnv.DeleteLocalRef (native_elements);
 			}
 			GC.KeepAlive (elements);
 		}
@@ -61,17 +61,17 @@ public abstract class FieldValue : Java.Lang.Object
 	[Register("arrayUnion", "([Ljava/lang/Object;)Lcom/google/firebase/firestore/FieldValue;", "")]
 	public static unsafe FieldValue ArrayUnion (params Java.Lang.Object[] elements)
 	{
-		var ga = JNIEnv.NewArray (elements);
+		var native_elements = JNIEnv.NewArray (elements);
 		try {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue (ga);
-			var o = _members.StaticMethods.InvokeObjectMethod (
+			__args [0] = new JniArgumentValue (native_elements);
+			var __rm = _members.StaticMethods.InvokeObjectMethod (
 				"arrayUnion.([Ljava/lang/Object;)Lcom/google/firebase/firestore/FieldValue;", __args);
-			return Java.Lang.Object.GetObject<FieldValue> (o.Handle, JniHandleOwnership.TransferLocalRef)!;
+			return Java.Lang.Object.GetObject<FieldValue> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 		} finally {
 			if (elements != null) {
-				JNIEnv.CopyArray (ga, elements);
-				JNIEnv.DeleteLocalRef (ga);
+				JNIEnv.CopyArray (native_elements, elements);
+				JNIEnv.DeleteLocalRef (native_elements);
 			}
 			GC.KeepAlive (elements);
 		}
@@ -80,10 +80,10 @@ public abstract class FieldValue : Java.Lang.Object
 	[Register("delete", "()Lcom/google/firebase/firestore/FieldValue;", "")]
 	public static unsafe FieldValue Delete ()
 	{
-		var o = _members.StaticMethods.InvokeObjectMethod (
+		var __rm = _members.StaticMethods.InvokeObjectMethod (
 			"delete.()Lcom/google/firebase/firestore/FieldValue;",
 			null);
-		return Java.Lang.Object.GetObject<FieldValue> (o.Handle, JniHandleOwnership.TransferLocalRef)!;
+		return Java.Lang.Object.GetObject<FieldValue> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 	}
 
 	[Register("increment", "(D)Lcom/google/firebase/firestore/FieldValue;", "")]
@@ -91,9 +91,9 @@ public abstract class FieldValue : Java.Lang.Object
 	{
 		JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 		__args [0] = new JniArgumentValue (delta);
-		var o = _members.StaticMethods.InvokeObjectMethod (
+		var __rm = _members.StaticMethods.InvokeObjectMethod (
 			"increment.(D)Lcom/google/firebase/firestore/FieldValue;", __args);
-		return Java.Lang.Object.GetObject<FieldValue> (o.Handle, JniHandleOwnership.TransferLocalRef)!;
+		return Java.Lang.Object.GetObject<FieldValue> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 	}
 
 	/// <summary>
@@ -105,17 +105,17 @@ public abstract class FieldValue : Java.Lang.Object
 	{
 		JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 		__args [0] = new JniArgumentValue (delta);
-		var o = _members.StaticMethods.InvokeObjectMethod (
+		var __rm = _members.StaticMethods.InvokeObjectMethod (
 			"increment.(J)Lcom/google/firebase/firestore/FieldValue;", __args);
-		return Java.Lang.Object.GetObject<FieldValue> (o.Handle, JniHandleOwnership.TransferLocalRef)!;
+		return Java.Lang.Object.GetObject<FieldValue> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 	}
 
 	[Register("serverTimestamp", "()Lcom/google/firebase/firestore/FieldValue;", "")]
 	public static unsafe FieldValue ServerTimestamp ()
 	{
-		var o = _members.StaticMethods.InvokeObjectMethod (
+		var __rm = _members.StaticMethods.InvokeObjectMethod (
 			"serverTimestamp.()Lcom/google/firebase/firestore/FieldValue;",
 			null);
-		return Java.Lang.Object.GetObject<FieldValue> (o.Handle, JniHandleOwnership.TransferLocalRef)!;
+		return Java.Lang.Object.GetObject<FieldValue> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 	}
 }
